@@ -480,7 +480,7 @@ namespace FC6250HX_CPP
         }
 
         /// <summary>
-        /// dq runs first. The nested finally blocks make sure progress is disposed even if
+        /// DisposeComponents runs first. The nested finally blocks make sure progress is disposed even if
         /// base.Dispose throws.
         /// </summary>
         [HandleProcessCorruptedStateExceptions]
@@ -490,7 +490,7 @@ namespace FC6250HX_CPP
             {
                 try
                 {
-                    dq();
+                    DisposeComponents();
                 }
                 finally
                 {

@@ -446,6 +446,7 @@ namespace FC6250HX_CPP
             this.cbThrottleType.TabIndex = 106;
             this.cbThrottleType.Text = "Passthrough";
             this.cbThrottleType.SelectedIndexChanged += new System.EventHandler(this.parameterUpdated);
+            this.cbThrottleType.SelectedIndexChanged += new System.EventHandler(this.cbThrottleType_SelectedIndexChanged);
             // 
             // label64
             // 

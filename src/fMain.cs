@@ -1,7 +1,10 @@
-using FC6250HX_CPP.Properties;
 using FTD2XX_NET;
+using System;
 using System.Collections.Specialized;
 using System.ComponentModel;
+using System.Drawing;
+using System.IO;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows;
 using System.Windows.Forms;
@@ -638,6 +641,431 @@ namespace FC6250HX_CPP
 				// released through the form's own control tree instead.
 				container.Dispose();
 			}
+		}
+
+		public fMain()
+		{
+			InitializeComponent();
+			com = new cCom();
+			progress = new fProgress();
+			parameter = new cParameter();
+		}
+
+		/// <summary>
+		/// Entry 0 of cbPort is "no port"; one entry follows per cable that the driver lists, and
+		/// selecting the first one opens it.
+		/// </summary>
+		private void fMain_Shown(object sender, EventArgs e)
+		{
+			cbPort.Items.Add("None");
+			var ftdi = new FTDI();
+			uint count = 0;
+			ftdi.GetNumberOfDevices(ref count);
+			var devices = new FTDI.FT_DEVICE_INFO_NODE[count];
+			ftdi.GetDeviceList(devices);
+			foreach (FTDI.FT_DEVICE_INFO_NODE device in devices)
+			{
+				cbPort.Items.Add(device.Description);
+			}
+
+			if (count == 0)
+			{
+				writeln("No USB Cable Found");
+			}
+			else
+			{
+				cbPort.SelectedIndex = 1;
+			}
+		}
+
+		/// <summary>
+		/// Takes every packet that has come in. Any packet shows that the link is alive; an ID reply
+		/// marks it connected and retrieves the settings once per connection.
+		/// </summary>
+		private unsafe void tTimer_Tick(object sender, EventArgs e)
+		{
+			while (com.packetsAvailable > 0)
+			{
+				cPacket packet = com.getPacket();
+				lastPacketReceived = com.millis();
+				switch ((cFrSkyTXSPI.eCommand)packet.payload[0])
+				{
+					case cFrSkyTXSPI.eCommand.getID:
+						if (!connected)
+						{
+							connected = true;
+							lConnected.BackColor = Color.LimeGreen;
+							lConnected.Text = "Connected";
+							Module1.x = (tFCType)packet.payload[1];
+							updateControls();
+							writeln("Connected");
+							bRetrieve_Click(sender, e);
+						}
+
+						break;
+					case cFrSkyTXSPI.eCommand.getParameters:
+						var values = new STR_FP_PARAMETERS();
+						Marshal.Copy(packet.payload, 1, (IntPtr)(&values), sizeof(STR_FP_PARAMETERS));
+						parameter.values = values;
+						parametersToControls();
+						// Filling the controls queued an update, but the controller already holds
+						// these values.
+						tUpdate.Enabled = false;
+						bUpdate.BackColor = SystemColors.ControlLight;
+						break;
+					case cFrSkyTXSPI.eCommand.getAttitude:
+						// Ten little-endian Int32 readings in hundredths follow the command byte.
+						Label[] labels = { lRoll, lPitch, lYaw, lGyroRoll, lGyroPitch, lGyroYaw, lAccelX, lAccelY, lAccelZ, lTemperature };
+						for (int i = 0; i < labels.Length; i++)
+						{
+							labels[i].Text = (payloadToInt32(packet, (ushort)(1 + 4 * i)) / 100.0).ToString("0.00");
+						}
+
+						break;
+					case cFrSkyTXSPI.eCommand.calibrateSensor:
+						progress.Hide();
+						writeln("Sensor Calibrated");
+						break;
+				}
+			}
+		}
+
+		private void RetrieveFromFC()
+		{
+			disableTimers();
+			com.fsk.sendPacket(cFrSkyTXSPI.eCommand.getParameters);
+			reEnableTimers();
+		}
+
+		/// <summary>
+		/// Sends every setting to the controller, then clears the pending update.
+		/// </summary>
+		private unsafe void downloadToFC()
+		{
+			controlsToParameters();
+			var block = new byte[sizeof(STR_FP_PARAMETERS)];
+			STR_FP_PARAMETERS values = parameter.values;
+			Marshal.Copy((IntPtr)(&values), block, 0, block.Length);
+			disableTimers();
+			com.fsk.sendPacket(cFrSkyTXSPI.eCommand.setParameters, block);
+			writeln("Parameters Updated");
+			reEnableTimers();
+			tUpdate.Enabled = false;
+			bUpdate.BackColor = SystemColors.ControlLight;
+		}
+
+		/// <summary>
+		/// The progress window stays until the controller reports that calibration is done.
+		/// </summary>
+		private void sensorCalibration()
+		{
+			if (connected)
+			{
+				disableTimers();
+				com.fsk.sendPacket(cFrSkyTXSPI.eCommand.calibrateSensor);
+				writeln("Calibrating Sensor");
+				reEnableTimers();
+				progress.Show();
+			}
+		}
+
+		/// <summary>
+		/// The page opens on the chosen type's picture rather than on the list.
+		/// </summary>
+		private void swashPageSelected()
+		{
+			lvSwashplate.Visible = false;
+		}
+
+		/// <summary>
+		/// The page opens on the chosen orientation, and the attitude is polled while it shows.
+		/// </summary>
+		private void sensorPageSelected()
+		{
+			lvSensorOrientation.Visible = false;
+			tAttitude.Enabled = true;
+		}
+
+		private void lvSwashplate_MouseClick(object sender, MouseEventArgs e)
+		{
+			ListViewItem item = lvSwashplate.GetItemAt(e.X, e.Y);
+			if (item != null)
+			{
+				bSwashplate.ImageIndex = item.ImageIndex;
+				lvSwashplate.Visible = false;
+				parameterUpdated();
+			}
+		}
+
+		private void lvSensorOrientation_MouseClick(object sender, MouseEventArgs e)
+		{
+			ListViewItem item = lvSensorOrientation.GetItemAt(e.X, e.Y);
+			if (item != null)
+			{
+				bSensorOrientation.ImageIndex = item.ImageIndex;
+				lvSensorOrientation.Visible = false;
+				parameterUpdated();
+			}
+		}
+
+		private void cbServoARev_Click(object sender, EventArgs e)
+		{
+			parameterUpdated();
+		}
+
+		private void cbServoBRev_Click(object sender, EventArgs e)
+		{
+			parameterUpdated();
+		}
+
+		private void cbServoCRev_Click(object sender, EventArgs e)
+		{
+			parameterUpdated();
+		}
+
+		private void cbServoTailrotorRev_Click(object sender, EventArgs e)
+		{
+			parameterUpdated();
+		}
+
+		/// <summary>
+		/// The Stunt 1, Stunt 2 and Hold settings only apply while a channel switches flight modes.
+		/// </summary>
+		private void cbFModeChannel_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			bool flightModes = cbFModeChannel.SelectedIndex > 0;
+			pFMGainTitles.Enabled = flightModes;
+			pCyclicFMGainsRoll.Enabled = flightModes;
+			pCyclicFMGainsPitch.Enabled = flightModes;
+			pYawFMGains.Enabled = flightModes;
+			pFMStability.Enabled = flightModes;
+			pGovernorHeadspeedFM.Enabled = flightModes;
+			parameterUpdated();
+		}
+
+		/// <summary>
+		/// The governor, its throttle offsets and the power system apply to "Governor Nitro" only.
+		/// </summary>
+		private void cbThrottleType_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			bool governor = cbThrottleType.SelectedIndex == 1;
+			pGovernor.Enabled = governor;
+			pThrottleOffsets.Enabled = governor;
+			pPowerSystem.Enabled = governor;
+		}
+
+		private void bSave_Click(object sender, EventArgs e)
+		{
+			using (var dialog = new SaveFileDialog { Filter = settingsFilter, DefaultExt = "xml" })
+			{
+				if (dialog.ShowDialog(this) == DialogResult.OK)
+				{
+					controlsToParameters();
+					using (FileStream stream = File.Create(dialog.FileName))
+					{
+						new XmlSerializer(typeof(cParameter)).Serialize(stream, parameter);
+					}
+
+					writeln("Saved " + dialog.FileName);
+				}
+			}
+		}
+
+		private void bLoad_Click(object sender, EventArgs e)
+		{
+			using (var dialog = new OpenFileDialog { Filter = settingsFilter })
+			{
+				if (dialog.ShowDialog(this) == DialogResult.OK)
+				{
+					try
+					{
+						using (FileStream stream = File.OpenRead(dialog.FileName))
+						{
+							parameter = (cParameter)new XmlSerializer(typeof(cParameter)).Deserialize(stream);
+						}
+					}
+					catch (InvalidOperationException)
+					{
+						MessageBox.Show(dialog.FileName + " is not a settings file.", "Load From Disk", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+						return;
+					}
+
+					parametersToControls();
+					writeln("Loaded " + dialog.FileName);
+					parameterUpdated();
+				}
+			}
+		}
+
+		private const string settingsFilter = "Settings (*.xml)|*.xml|All files (*.*)|*.*";
+
+		/// <summary>
+		/// The gain controls in the order of the first 36 bytes of STR_FP_PARAMETERS, NRP to HYD.
+		/// </summary>
+		private NumericUpDown[] gainControls()
+		{
+			return new[]
+			{
+				nudNRP, nudNRI, nudNRD, nudS1RP, nudS1RI, nudS1RD, nudS2RP, nudS2RI, nudS2RD, nudHRP, nudHRI, nudHRD,
+				nudNPP, nudNPI, nudNPD, nudS1PP, nudS1PI, nudS1PD, nudS2PP, nudS2PI, nudS2PD, nudHPP, nudHPI, nudHPD,
+				nudNYP, nudNYI, nudNYD, nudS1YP, nudS1YI, nudS1YD, nudS2YP, nudS2YI, nudS2YD, nudHYP, nudHYI, nudHYD
+			};
+		}
+
+		/// <summary>
+		/// Fills every setting control from parameter.values.
+		/// </summary>
+		private unsafe void parametersToControls()
+		{
+			STR_FP_PARAMETERS p = parameter.values;
+			byte* gains = &p.NRP;
+			NumericUpDown[] controls = gainControls();
+			for (int i = 0; i < controls.Length; i++)
+			{
+				controls[i].Value = gains[i];
+			}
+
+			nudRollDegs.Value = p.RollDegs;
+			nudPitchDegs.Value = p.PitchDegs;
+			nudYawDegs.Value = p.YawDegs;
+			nudEnvelope.Value = p.Envelope;
+			nudAttRollTrim.Value = p.AttRollTrim;
+			nudAttPitchTrim.Value = p.AttPitchTrim;
+			cbNStability.Checked = p.NStability != 0;
+			cbS1Stability.Checked = p.S1Stability != 0;
+			cbS2Stability.Checked = p.S2Stability != 0;
+			cbHStability.Checked = p.HStability != 0;
+			nudTailStart.Value = p.TailStart;
+			nudTailStop.Value = p.TailStop;
+			nudPanicYaw.Value = p.PanicYaw;
+			nudPanicEnvelope.Value = p.PanicEnvelope;
+			nudStabilityGain.Value = p.StabilityGain;
+			nudCyclicAgility.Value = p.CyclicAgility;
+			nudGovP.Value = p.GovP;
+			nudGovI.Value = p.GovI;
+			nudGovD.Value = p.GovD;
+			nudNormalRPM.Value = p.NormalRPM;
+			nudS1RPM.Value = p.S1RPM;
+			nudS2RPM.Value = p.S2RPM;
+			nudGovernorCyclicPrecomp.Value = p.GovernorCyclicPrecomp;
+			nudGovernorTailrotorPrecomp.Value = p.GovernorTailrotorPrecomp;
+			bSwashplate.ImageIndex = p.SwashplateType;
+			subtrimToNumericUpDownAndCheckBox(&p.ServoA, nudServoASubtrim, cbServoARev);
+			subtrimToNumericUpDownAndCheckBox(&p.ServoB, nudServoBSubtrim, cbServoBRev);
+			subtrimToNumericUpDownAndCheckBox(&p.ServoC, nudServoCSubtrim, cbServoCRev);
+			cbCyclicServoFrequency.SelectedIndex = p.CyclicServoFrequency;
+			nudCollectiveBias.Value = p.CollectiveBias;
+			nudRollAFR.Value = p.RollAFR;
+			nudPitchAFR.Value = p.PitchAFR;
+			nudCollectiveAFR.Value = p.CollectiveAFR;
+			nudSwashplatePhasing.Value = p.SwashplatePhasing;
+			nudSwashplateDecay.Value = p.SwashplateDecay;
+			subtrimToNumericUpDownAndCheckBox(&p.ServoTailrotor, nudServoTailrotorSubtrim, cbServoTailrotorRev);
+			nudServoTailrotorEPALeft.Value = p.ServoTailrotor.endpointLeft;
+			nudServoTailrotorEPARight.Value = p.ServoTailrotor.endpointRight;
+			cbTRFrequency.SelectedIndex = p.TRFrequency;
+			nudAdvanceLeft.Value = p.AdvanceLeft;
+			nudAdvanceRight.Value = p.AdvanceRight;
+			nudCollectivePrecomp.Value = p.CollectivePrecomp;
+			nudCyclicPrecomp.Value = p.CyclicPrecomp;
+			bSensorOrientation.ImageIndex = p.SensorOrientation;
+			nudRollFilter.Value = p.RollFilter;
+			nudPitchFilter.Value = p.PitchFilter;
+			nudYawFilter.Value = p.YawFilter;
+			nudXFilter.Value = p.XFilter;
+			nudYFilter.Value = p.YFilter;
+			nudZFilter.Value = p.ZFilter;
+			cbFModeChannel.SelectedIndex = p.FModeChannel;
+			cbGainChannel.SelectedIndex = p.GainChannel;
+			cbAuxChannel.SelectedIndex = p.AuxChannel;
+			cbThrottleType.SelectedIndex = p.ThrottleType;
+			nudHoverThrottle.Value = p.HoverThrottle;
+			nudThrottleOffsetNormal.Value = p.ThrottleOffsetNormal;
+			nudThrottleOffsetStunt1.Value = p.ThrottleOffsetStunt1;
+			nudThrottleOffsetStunt2.Value = p.ThrottleOffsetStunt2;
+			nudThrottleOffsetHold.Value = p.ThrottleOffsetHold;
+			nudPinon.Value = p.Pinon;
+			nudMainGear.Value = p.MainGear;
+			nudPoles.Value = p.Poles;
+		}
+
+		/// <summary>
+		/// Copies every setting control into parameter.values. Bytes that no control shows, such as
+		/// the end points of servos A, B and C, keep what the controller last sent.
+		/// </summary>
+		private unsafe void controlsToParameters()
+		{
+			STR_FP_PARAMETERS p = parameter.values;
+			byte* gains = &p.NRP;
+			NumericUpDown[] controls = gainControls();
+			for (int i = 0; i < controls.Length; i++)
+			{
+				gains[i] = (byte)controls[i].Value;
+			}
+
+			p.RollDegs = (ushort)nudRollDegs.Value;
+			p.PitchDegs = (ushort)nudPitchDegs.Value;
+			p.YawDegs = (ushort)nudYawDegs.Value;
+			p.Envelope = (byte)nudEnvelope.Value;
+			p.AttRollTrim = (short)nudAttRollTrim.Value;
+			p.AttPitchTrim = (short)nudAttPitchTrim.Value;
+			p.NStability = cbNStability.Checked ? (byte)1 : (byte)0;
+			p.S1Stability = cbS1Stability.Checked ? (byte)1 : (byte)0;
+			p.S2Stability = cbS2Stability.Checked ? (byte)1 : (byte)0;
+			p.HStability = cbHStability.Checked ? (byte)1 : (byte)0;
+			p.TailStart = (byte)nudTailStart.Value;
+			p.TailStop = (byte)nudTailStop.Value;
+			p.PanicYaw = (byte)nudPanicYaw.Value;
+			p.PanicEnvelope = (byte)nudPanicEnvelope.Value;
+			p.StabilityGain = (byte)nudStabilityGain.Value;
+			p.CyclicAgility = (byte)nudCyclicAgility.Value;
+			p.GovP = (byte)nudGovP.Value;
+			p.GovI = (byte)nudGovI.Value;
+			p.GovD = (byte)nudGovD.Value;
+			p.NormalRPM = (ushort)nudNormalRPM.Value;
+			p.S1RPM = (ushort)nudS1RPM.Value;
+			p.S2RPM = (ushort)nudS2RPM.Value;
+			p.GovernorCyclicPrecomp = (byte)nudGovernorCyclicPrecomp.Value;
+			p.GovernorTailrotorPrecomp = (sbyte)nudGovernorTailrotorPrecomp.Value;
+			p.SwashplateType = (byte)bSwashplate.ImageIndex;
+			setSubtrim(&p.ServoA, (ushort)(short)nudServoASubtrim.Value, cbServoARev.Checked);
+			setSubtrim(&p.ServoB, (ushort)(short)nudServoBSubtrim.Value, cbServoBRev.Checked);
+			setSubtrim(&p.ServoC, (ushort)(short)nudServoCSubtrim.Value, cbServoCRev.Checked);
+			p.CyclicServoFrequency = (sbyte)cbCyclicServoFrequency.SelectedIndex;
+			p.CollectiveBias = (sbyte)nudCollectiveBias.Value;
+			p.RollAFR = (sbyte)nudRollAFR.Value;
+			p.PitchAFR = (sbyte)nudPitchAFR.Value;
+			p.CollectiveAFR = (sbyte)nudCollectiveAFR.Value;
+			p.SwashplatePhasing = (sbyte)nudSwashplatePhasing.Value;
+			p.SwashplateDecay = (byte)nudSwashplateDecay.Value;
+			setSubtrim(&p.ServoTailrotor, (ushort)(short)nudServoTailrotorSubtrim.Value, cbServoTailrotorRev.Checked);
+			p.ServoTailrotor.endpointLeft = (ushort)nudServoTailrotorEPALeft.Value;
+			p.ServoTailrotor.endpointRight = (ushort)nudServoTailrotorEPARight.Value;
+			p.TRFrequency = (sbyte)cbTRFrequency.SelectedIndex;
+			p.AdvanceLeft = (sbyte)nudAdvanceLeft.Value;
+			p.AdvanceRight = (sbyte)nudAdvanceRight.Value;
+			p.CollectivePrecomp = (sbyte)nudCollectivePrecomp.Value;
+			p.CyclicPrecomp = (sbyte)nudCyclicPrecomp.Value;
+			p.SensorOrientation = (byte)bSensorOrientation.ImageIndex;
+			p.RollFilter = (byte)nudRollFilter.Value;
+			p.PitchFilter = (byte)nudPitchFilter.Value;
+			p.YawFilter = (byte)nudYawFilter.Value;
+			p.XFilter = (byte)nudXFilter.Value;
+			p.YFilter = (byte)nudYFilter.Value;
+			p.ZFilter = (byte)nudZFilter.Value;
+			p.FModeChannel = (sbyte)cbFModeChannel.SelectedIndex;
+			p.GainChannel = (sbyte)cbGainChannel.SelectedIndex;
+			p.AuxChannel = (sbyte)cbAuxChannel.SelectedIndex;
+			p.ThrottleType = (sbyte)cbThrottleType.SelectedIndex;
+			p.HoverThrottle = (byte)nudHoverThrottle.Value;
+			p.ThrottleOffsetNormal = (sbyte)nudThrottleOffsetNormal.Value;
+			p.ThrottleOffsetStunt1 = (sbyte)nudThrottleOffsetStunt1.Value;
+			p.ThrottleOffsetStunt2 = (sbyte)nudThrottleOffsetStunt2.Value;
+			p.ThrottleOffsetHold = (sbyte)nudThrottleOffsetHold.Value;
+			p.Pinon = (byte)nudPinon.Value;
+			p.MainGear = (byte)nudMainGear.Value;
+			p.Poles = (byte)nudPoles.Value;
+			parameter.values = p;
 		}
 	}
 }

@@ -1,0 +1,9 @@
+namespace FC6250HX_CPP
+{
+    /// <summary>
+    /// The type of fMain's log field, which no job uses yet.
+    /// </summary>
+    internal class cLog
+    {
+    }
+}
