@@ -788,22 +788,25 @@ namespace FC6250HX_CPP
 
 		private void lvSwashplate_MouseClick(object sender, MouseEventArgs e)
 		{
-			ListViewItem item = lvSwashplate.GetItemAt(e.X, e.Y);
-			if (item != null)
-			{
-				bSwashplate.ImageIndex = item.ImageIndex;
-				lvSwashplate.Visible = false;
-				parameterUpdated();
-			}
+			pickListItem(lvSwashplate, bSwashplate, e);
 		}
 
 		private void lvSensorOrientation_MouseClick(object sender, MouseEventArgs e)
 		{
-			ListViewItem item = lvSensorOrientation.GetItemAt(e.X, e.Y);
+			pickListItem(lvSensorOrientation, bSensorOrientation, e);
+		}
+
+		/// <summary>
+		/// The clicked item's image becomes the button's, which is the setting; the list hides and
+		/// an update is queued.
+		/// </summary>
+		private void pickListItem(ListView list, Button button, MouseEventArgs e)
+		{
+			ListViewItem item = list.GetItemAt(e.X, e.Y);
 			if (item != null)
 			{
-				bSensorOrientation.ImageIndex = item.ImageIndex;
-				lvSensorOrientation.Visible = false;
+				button.ImageIndex = item.ImageIndex;
+				list.Visible = false;
 				parameterUpdated();
 			}
 		}

@@ -201,32 +201,19 @@ public class SettingsTests
         File.Delete(path);
     }
 
-    [Fact]
-    public void ClickingASwashplateTypeSetsItHidesTheListAndQueuesAnUpdate()
+    [Theory]
+    [InlineData(0, "bChangeSwashplateType", "lvSwashplate", "bSwashplate", 7)]
+    [InlineData(2, "bChangeSensorOrientation", "lvSensorOrientation", "bSensorOrientation", 5)]
+    public void ClickingASwashplateTypeOrOrientationSetsItHidesTheListAndQueuesAnUpdate(int page, string change, string list, string picture, int item)
     {
         using (var app = new App())
         {
             Assert.True(app.Connect());
-            app.Page(1, 0);
-            app.Click("bChangeSwashplateType");
-            app.ClickItem("lvSwashplate", 7);
-            Assert.Equal(7, app.Get<Button>("bSwashplate").ImageIndex);
-            Assert.False(app.Get<ListView>("lvSwashplate").Visible);
-            Assert.True(Pending(app));
-        }
-    }
-
-    [Fact]
-    public void ClickingASensorOrientationSetsItHidesTheListAndQueuesAnUpdate()
-    {
-        using (var app = new App())
-        {
-            Assert.True(app.Connect());
-            app.Page(1, 2);
-            app.Click("bChangeSensorOrientation");
-            app.ClickItem("lvSensorOrientation", 5);
-            Assert.Equal(5, app.Get<Button>("bSensorOrientation").ImageIndex);
-            Assert.False(app.Get<ListView>("lvSensorOrientation").Visible);
+            app.Page(1, page);
+            app.Click(change);
+            app.ClickItem(list, item);
+            Assert.Equal(item, app.Get<Button>(picture).ImageIndex);
+            Assert.False(app.Get<ListView>(list).Visible);
             Assert.True(Pending(app));
         }
     }
