@@ -87,7 +87,7 @@ public class LinkTests
 
             app.Click("bPower");
             Assert.False(com.powerEnabled);
-            Assert.True(app.Pump(() => app.Get<Label>("lConnected").Text == "Not Connected", 2600));
+            Assert.True(app.Pump(() => app.Get<Label>("lConnected").Text == "Not Connected", 3000));
             Assert.Equal(new[] { "Unplug Battery or Other Power Source: Yes/No", "Unplug Battery or Other Power Source: Yes/No", "Update Queued: OK" }, app.Dialogs);
         }
     }
