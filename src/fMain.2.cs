@@ -792,6 +792,7 @@ namespace FC6250HX_CPP {
             0,
             0,
             0});
+            this.nudYawDegs.ValueChanged += new System.EventHandler(this.parameterUpdated);
             // 
             // label48
             // 
@@ -846,6 +847,7 @@ namespace FC6250HX_CPP {
             0,
             0,
             0});
+            this.nudPanicYaw.ValueChanged += new System.EventHandler(this.parameterUpdated);
             // 
             // label28
             // 
@@ -879,6 +881,7 @@ namespace FC6250HX_CPP {
             0,
             0,
             0});
+            this.nudPanicEnvelope.ValueChanged += new System.EventHandler(this.parameterUpdated);
             // 
             // label43
             // 
@@ -999,6 +1002,7 @@ namespace FC6250HX_CPP {
             this.nudGovernorCyclicPrecomp.Name = "nudGovernorCyclicPrecomp";
             this.nudGovernorCyclicPrecomp.Size = new System.Drawing.Size(63, 20);
             this.nudGovernorCyclicPrecomp.TabIndex = 120;
+            this.nudGovernorCyclicPrecomp.ValueChanged += new System.EventHandler(this.parameterUpdated);
             // 
             // nudGovernorTailrotorPrecomp
             // 
@@ -1012,6 +1016,7 @@ namespace FC6250HX_CPP {
             this.nudGovernorTailrotorPrecomp.Name = "nudGovernorTailrotorPrecomp";
             this.nudGovernorTailrotorPrecomp.Size = new System.Drawing.Size(63, 20);
             this.nudGovernorTailrotorPrecomp.TabIndex = 121;
+            this.nudGovernorTailrotorPrecomp.ValueChanged += new System.EventHandler(this.parameterUpdated);
             // 
             // bConfigureGovernor
             // 

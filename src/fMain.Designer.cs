@@ -595,6 +595,7 @@ namespace FC6250HX_CPP
             this.nudAdvanceRight.Name = "nudAdvanceRight";
             this.nudAdvanceRight.Size = new System.Drawing.Size(51, 20);
             this.nudAdvanceRight.TabIndex = 128;
+            this.nudAdvanceRight.ValueChanged += new System.EventHandler(this.parameterUpdated);
             // 
             // label69
             // 
@@ -622,6 +623,7 @@ namespace FC6250HX_CPP
             this.nudAdvanceLeft.Name = "nudAdvanceLeft";
             this.nudAdvanceLeft.Size = new System.Drawing.Size(51, 20);
             this.nudAdvanceLeft.TabIndex = 125;
+            this.nudAdvanceLeft.ValueChanged += new System.EventHandler(this.parameterUpdated);
             // 
             // label61
             // 

@@ -154,6 +154,7 @@ namespace FC6250HX_CPP
             this.nudHoverThrottle.Name = "nudHoverThrottle";
             this.nudHoverThrottle.Size = new System.Drawing.Size(63, 20);
             this.nudHoverThrottle.TabIndex = 115;
+            this.nudHoverThrottle.ValueChanged += new System.EventHandler(this.parameterUpdated);
             // 
             // label98
             // 
@@ -182,6 +183,7 @@ namespace FC6250HX_CPP
             this.nudThrottleOffsetNormal.Name = "nudThrottleOffsetNormal";
             this.nudThrottleOffsetNormal.Size = new System.Drawing.Size(63, 20);
             this.nudThrottleOffsetNormal.TabIndex = 113;
+            this.nudThrottleOffsetNormal.ValueChanged += new System.EventHandler(this.parameterUpdated);
             // 
             // label94
             // 
@@ -225,6 +227,7 @@ namespace FC6250HX_CPP
             this.nudThrottleOffsetStunt1.Name = "nudThrottleOffsetStunt1";
             this.nudThrottleOffsetStunt1.Size = new System.Drawing.Size(63, 20);
             this.nudThrottleOffsetStunt1.TabIndex = 110;
+            this.nudThrottleOffsetStunt1.ValueChanged += new System.EventHandler(this.parameterUpdated);
             // 
             // label88
             // 
@@ -253,6 +256,7 @@ namespace FC6250HX_CPP
             this.nudThrottleOffsetStunt2.Name = "nudThrottleOffsetStunt2";
             this.nudThrottleOffsetStunt2.Size = new System.Drawing.Size(63, 20);
             this.nudThrottleOffsetStunt2.TabIndex = 111;
+            this.nudThrottleOffsetStunt2.ValueChanged += new System.EventHandler(this.parameterUpdated);
             // 
             // label90
             // 
@@ -282,6 +286,7 @@ namespace FC6250HX_CPP
             this.nudThrottleOffsetHold.Name = "nudThrottleOffsetHold";
             this.nudThrottleOffsetHold.Size = new System.Drawing.Size(63, 20);
             this.nudThrottleOffsetHold.TabIndex = 112;
+            this.nudThrottleOffsetHold.ValueChanged += new System.EventHandler(this.parameterUpdated);
             // 
             // label91
             // 

@@ -293,6 +293,7 @@ namespace FC6250HX_CPP
 			this.cbNStability.TabIndex = 81;
 			this.cbNStability.Text = "Normal Stability";
 			this.cbNStability.UseVisualStyleBackColor = true;
+			this.cbNStability.CheckedChanged += new System.EventHandler(this.parameterUpdated);
 			//
 			//nudNRP
 			//
@@ -494,6 +495,7 @@ namespace FC6250HX_CPP
 			this.nudAttRollTrim.Name = "nudAttRollTrim";
 			this.nudAttRollTrim.Size = new System.Drawing.Size(63, 20);
 			this.nudAttRollTrim.TabIndex = 86;
+			this.nudAttRollTrim.ValueChanged += new System.EventHandler(this.parameterUpdated);
 			//
 			//nudNPI
 			//
@@ -607,6 +609,7 @@ namespace FC6250HX_CPP
 			this.cbS1Stability.TabIndex = 82;
 			this.cbS1Stability.Text = "Stunt 1 Stability";
 			this.cbS1Stability.UseVisualStyleBackColor = true;
+			this.cbS1Stability.CheckedChanged += new System.EventHandler(this.parameterUpdated);
 			//
 			//cbS2Stability
 			//
@@ -617,6 +620,7 @@ namespace FC6250HX_CPP
 			this.cbS2Stability.TabIndex = 83;
 			this.cbS2Stability.Text = "Stunt 2 Stability";
 			this.cbS2Stability.UseVisualStyleBackColor = true;
+			this.cbS2Stability.CheckedChanged += new System.EventHandler(this.parameterUpdated);
 			//
 			//cbHStability
 			//
@@ -627,6 +631,7 @@ namespace FC6250HX_CPP
 			this.cbHStability.TabIndex = 84;
 			this.cbHStability.Text = "Hold Stability";
 			this.cbHStability.UseVisualStyleBackColor = true;
+			this.cbHStability.CheckedChanged += new System.EventHandler(this.parameterUpdated);
 			//
 			//nudEnvelope
 			//
@@ -638,6 +643,7 @@ namespace FC6250HX_CPP
 			this.nudEnvelope.Size = new System.Drawing.Size(63, 20);
 			this.nudEnvelope.TabIndex = 84;
 			this.nudEnvelope.Value = new decimal(new int[] {15, 0, 0, 0});
+			this.nudEnvelope.ValueChanged += new System.EventHandler(this.parameterUpdated);
 			//
 			//label9
 			//
@@ -858,6 +864,7 @@ namespace FC6250HX_CPP
 			this.nudPitchDegs.Size = new System.Drawing.Size(63, 20);
 			this.nudPitchDegs.TabIndex = 62;
 			this.nudPitchDegs.Value = new decimal(new int[] {10, 0, 0, 0});
+			this.nudPitchDegs.ValueChanged += new System.EventHandler(this.parameterUpdated);
 			//
 			//nudNYI
 			//
@@ -920,6 +927,7 @@ namespace FC6250HX_CPP
 			this.nudAttPitchTrim.Name = "nudAttPitchTrim";
 			this.nudAttPitchTrim.Size = new System.Drawing.Size(63, 20);
 			this.nudAttPitchTrim.TabIndex = 88;
+			this.nudAttPitchTrim.ValueChanged += new System.EventHandler(this.parameterUpdated);
 			//
 			//label13
 			//

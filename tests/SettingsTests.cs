@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using FC6250HX_CPP;
@@ -67,6 +69,44 @@ public class SettingsTests
             Assert.Equal(99, app.LastBlockSent()[Offset("S2YI")]);
             Assert.Equal(SystemColors.ControlLight, app.Get<Button>("bUpdate").BackColor);
             Assert.False(app.Get<Timer>("tUpdate").Enabled);
+        }
+    }
+
+    /// <summary>
+    /// No edit of a number or a stability box is left unsent. nudDynamicCollective is hidden and
+    /// holds no setting.
+    /// </summary>
+    [Fact]
+    public void EveryNumberAndStabilityBoxQueuesAnUpdate()
+    {
+        using (var app = new App())
+        {
+            Assert.True(app.Connect());
+            var unsent = new List<string>();
+            foreach (FieldInfo field in typeof(fMain).GetFields(BindingFlags.NonPublic | BindingFlags.Instance))
+            {
+                app.Get<Timer>("tUpdate").Enabled = false;
+                object control = field.GetValue(app.Form);
+                if (control is NumericUpDown number && field.Name != "nudDynamicCollective")
+                {
+                    number.Value = number.Value == number.Minimum ? number.Maximum : number.Minimum;
+                }
+                else if (control is CheckBox box && field.Name.EndsWith("Stability"))
+                {
+                    box.Checked = !box.Checked;
+                }
+                else
+                {
+                    continue;
+                }
+
+                if (!app.Get<Timer>("tUpdate").Enabled)
+                {
+                    unsent.Add(field.Name);
+                }
+            }
+
+            Assert.Empty(unsent);
         }
     }
 
