@@ -1,1179 +1,1116 @@
-namespace FC6250HX_CPP
-{
-    public partial class fMain : System.Windows.Forms.Form
-    {
-        private void InitializeComponentPart3()
-        {
+using System;
+using System.Drawing;
+using System.IO.Ports;
+using System.Windows.Forms;
+using System.ComponentModel;
+using System.Threading;
+
+namespace FC6250HX_CPP {
+    public partial class fMain : Form {
+
+        /// <summary>
+        /// Layout is suspended first so each property set skips relayout.
+        /// </summary>
+        private void InitializeComponent() {
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(fMain));
-            this.tpSwashplate.Controls.Add(this.lvSwashplate);
-            this.tpSwashplate.Controls.Add(this.pCyclicServoFrequency);
-            this.tpSwashplate.Controls.Add(this.pServoCSubtrimReverse);
-            this.tpSwashplate.Controls.Add(this.pServoASubtrimReverse);
-            this.tpSwashplate.Controls.Add(this.pServoBSubtrimReverse);
-            this.tpSwashplate.Controls.Add(this.nudCollectiveBias);
-            this.tpSwashplate.Controls.Add(this.label60);
-            this.tpSwashplate.Controls.Add(this.label53);
-            this.tpSwashplate.Controls.Add(this.label6);
-            this.tpSwashplate.Controls.Add(this.nudRollAFR);
-            this.tpSwashplate.Controls.Add(this.nudPitchAFR);
-            this.tpSwashplate.Controls.Add(this.label10);
-            this.tpSwashplate.Controls.Add(this.nudCollectiveAFR);
-            this.tpSwashplate.Controls.Add(this.label29);
-            this.tpSwashplate.Controls.Add(this.nudSwashplatePhasing);
-            this.tpSwashplate.Controls.Add(this.label40);
-            this.tpSwashplate.Controls.Add(this.label1);
-            this.tpSwashplate.Controls.Add(this.nudSwashplateDecay);
-            this.tpSwashplate.Controls.Add(this.panel4);
-            this.tpSwashplate.Location = new System.Drawing.Point(23, 4);
-            this.tpSwashplate.Name = "tpSwashplate";
-            this.tpSwashplate.Padding = new System.Windows.Forms.Padding(3);
-            this.tpSwashplate.Size = new System.Drawing.Size(926, 404);
-            this.tpSwashplate.TabIndex = 0;
-            this.tpSwashplate.Text = "Swashplate";
-            this.lvSwashplate.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.lvSwashplate.Items.AddRange(new System.Windows.Forms.ListViewItem[] {
-            new System.Windows.Forms.ListViewItem("Normal", 0),
-            new System.Windows.Forms.ListViewItem("CCPM 120 R", 1),
-            new System.Windows.Forms.ListViewItem("CCPM 120", 2),
-            new System.Windows.Forms.ListViewItem("CCPM 135 R", 3),
-            new System.Windows.Forms.ListViewItem("CCPM 135", 4),
-            new System.Windows.Forms.ListViewItem("CCPM 140 R", 5),
-            new System.Windows.Forms.ListViewItem("CCPM 140", 6),
-            new System.Windows.Forms.ListViewItem("CCPM 90 R", 7),
-            new System.Windows.Forms.ListViewItem("CCPM 90", 8)});
-            this.lvSwashplate.LargeImageList = this.iSwashplate;
-            this.lvSwashplate.Location = new System.Drawing.Point(527, 0);
-            this.lvSwashplate.Name = "lvSwashplate";
-            this.lvSwashplate.Size = new System.Drawing.Size(194, 405);
-            this.lvSwashplate.TabIndex = 76;
-            this.lvSwashplate.UseCompatibleStateImageBehavior = false;
-            this.lvSwashplate.Visible = false;
-            this.lvSwashplate.MouseClick += new System.Windows.Forms.MouseEventHandler(this.lvSwashplate_MouseClick);
+            this.cbPort = new System.Windows.Forms.ComboBox();
+            this.bPower = new System.Windows.Forms.Button();
+            this.tAck = new System.Windows.Forms.Timer(this.components);
+            this.tTimer = new System.Windows.Forms.Timer(this.components);
+            this.lbConsole = new System.Windows.Forms.ListBox();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.lEllipses = new System.Windows.Forms.Label();
+            this.bFlashDefaults = new System.Windows.Forms.Button();
+            this.bSensorCalibration = new System.Windows.Forms.Button();
+            this.bSave = new System.Windows.Forms.Button();
+            this.bLoad = new System.Windows.Forms.Button();
+            this.tcMain = new System.Windows.Forms.TabControl();
+            this.tpFlight = new System.Windows.Forms.TabPage();
+            this.pCyclicFMGainsRoll = new System.Windows.Forms.Panel();
+            this.nudS1RP = new System.Windows.Forms.NumericUpDown();
+            this.nudHRD = new System.Windows.Forms.NumericUpDown();
+            this.nudS2RD = new System.Windows.Forms.NumericUpDown();
+            this.nudS2RP = new System.Windows.Forms.NumericUpDown();
+            this.nudS1RD = new System.Windows.Forms.NumericUpDown();
+            this.nudHRI = new System.Windows.Forms.NumericUpDown();
+            this.nudS2RI = new System.Windows.Forms.NumericUpDown();
+            this.nudS1RI = new System.Windows.Forms.NumericUpDown();
+            this.nudHRP = new System.Windows.Forms.NumericUpDown();
+            this.nudYawDegs = new System.Windows.Forms.NumericUpDown();
+            this.label48 = new System.Windows.Forms.Label();
+            this.panel13 = new System.Windows.Forms.Panel();
+            this.label89 = new System.Windows.Forms.Label();
+            this.panel11 = new System.Windows.Forms.Panel();
+            this.nudPanicYaw = new System.Windows.Forms.NumericUpDown();
+            this.label28 = new System.Windows.Forms.Label();
+            this.nudPanicEnvelope = new System.Windows.Forms.NumericUpDown();
+            this.label43 = new System.Windows.Forms.Label();
+            this.nudDynamicCollective = new System.Windows.Forms.NumericUpDown();
+            this.label42 = new System.Windows.Forms.Label();
+            this.bSetupTailrotor = new System.Windows.Forms.Button();
+            this.bSetupSwashplate = new System.Windows.Forms.Button();
+            this.pGovernor = new System.Windows.Forms.Panel();
+            this.label97 = new System.Windows.Forms.Label();
+            this.label96 = new System.Windows.Forms.Label();
+            this.label95 = new System.Windows.Forms.Label();
+            this.nudGovernorCyclicPrecomp = new System.Windows.Forms.NumericUpDown();
+            this.nudGovernorTailrotorPrecomp = new System.Windows.Forms.NumericUpDown();
+            this.bConfigureGovernor = new System.Windows.Forms.Button();
+            this.label87 = new System.Windows.Forms.Label();
+            this.nudGovP = new System.Windows.Forms.NumericUpDown();
+            this.label83 = new System.Windows.Forms.Label();
+            this.nudGovD = new System.Windows.Forms.NumericUpDown();
+            this.label84 = new System.Windows.Forms.Label();
+            this.label85 = new System.Windows.Forms.Label();
+            this.nudGovI = new System.Windows.Forms.NumericUpDown();
+            this.label72 = new System.Windows.Forms.Label();
+            this.label77 = new System.Windows.Forms.Label();
+            this.panel10 = new System.Windows.Forms.Panel();
+            this.pGovernorHeadspeedFM = new System.Windows.Forms.Panel();
+            this.label73 = new System.Windows.Forms.Label();
+            this.label79 = new System.Windows.Forms.Label();
+            this.label75 = new System.Windows.Forms.Label();
+            this.label78 = new System.Windows.Forms.Label();
+            this.nudS1RPM = new System.Windows.Forms.NumericUpDown();
+            this.nudS2RPM = new System.Windows.Forms.NumericUpDown();
+            this.label76 = new System.Windows.Forms.Label();
+            this.nudNormalRPM = new System.Windows.Forms.NumericUpDown();
+            this.nudStabilityGain = new System.Windows.Forms.NumericUpDown();
+            this.nudCyclicAgility = new System.Windows.Forms.NumericUpDown();
+            this.panel2 = new System.Windows.Forms.Panel();
+            this.label52 = new System.Windows.Forms.Label();
+            this.panel5 = new System.Windows.Forms.Panel();
+            this.label27 = new System.Windows.Forms.Label();
+            this.label24 = new System.Windows.Forms.Label();
+            this.label30 = new System.Windows.Forms.Label();
+            this.label15 = new System.Windows.Forms.Label();
+            this.label21 = new System.Windows.Forms.Label();
+            this.label17 = new System.Windows.Forms.Label();
+            this.panel6 = new System.Windows.Forms.Panel();
+            this.nudNYD = new System.Windows.Forms.NumericUpDown();
+            this.nudRollDegs = new System.Windows.Forms.NumericUpDown();
+            this.nudNPP = new System.Windows.Forms.NumericUpDown();
+            this.cbNStability = new System.Windows.Forms.CheckBox();
+            this.nudNRP = new System.Windows.Forms.NumericUpDown();
+            this.label11 = new System.Windows.Forms.Label();
+            this.label18 = new System.Windows.Forms.Label();
+            this.label31 = new System.Windows.Forms.Label();
+            this.label23 = new System.Windows.Forms.Label();
+            this.pCyclicFMGainsPitch = new System.Windows.Forms.Panel();
+            this.checkBox1 = new System.Windows.Forms.CheckBox();
+            this.checkBox2 = new System.Windows.Forms.CheckBox();
+            this.checkBox3 = new System.Windows.Forms.CheckBox();
+            this.nudS1PP = new System.Windows.Forms.NumericUpDown();
+            this.nudS2PD = new System.Windows.Forms.NumericUpDown();
+            this.nudHPD = new System.Windows.Forms.NumericUpDown();
+            this.nudS1PD = new System.Windows.Forms.NumericUpDown();
+            this.nudHPI = new System.Windows.Forms.NumericUpDown();
+            this.nudS2PI = new System.Windows.Forms.NumericUpDown();
+            this.nudS2PP = new System.Windows.Forms.NumericUpDown();
+            this.nudS1PI = new System.Windows.Forms.NumericUpDown();
+            this.nudHPP = new System.Windows.Forms.NumericUpDown();
+            this.nudAttRollTrim = new System.Windows.Forms.NumericUpDown();
+            this.nudNPI = new System.Windows.Forms.NumericUpDown();
+            this.label16 = new System.Windows.Forms.Label();
+            this.label39 = new System.Windows.Forms.Label();
+            this.nudTailStop = new System.Windows.Forms.NumericUpDown();
+            this.pFMGainTitles = new System.Windows.Forms.Panel();
+            this.label3 = new System.Windows.Forms.Label();
+            this.label7 = new System.Windows.Forms.Label();
+            this.label4 = new System.Windows.Forms.Label();
+            this.label12 = new System.Windows.Forms.Label();
+            this.pFMStability = new System.Windows.Forms.Panel();
+            this.cbS1Stability = new System.Windows.Forms.CheckBox();
+            this.cbS2Stability = new System.Windows.Forms.CheckBox();
+            this.cbHStability = new System.Windows.Forms.CheckBox();
+            this.nudEnvelope = new System.Windows.Forms.NumericUpDown();
+            this.label9 = new System.Windows.Forms.Label();
+            this.pYawFMGains = new System.Windows.Forms.Panel();
+            this.label36 = new System.Windows.Forms.Label();
+            this.label37 = new System.Windows.Forms.Label();
+            this.nudHYD = new System.Windows.Forms.NumericUpDown();
+            this.label38 = new System.Windows.Forms.Label();
+            this.nudS2YI = new System.Windows.Forms.NumericUpDown();
+            this.nudS2YD = new System.Windows.Forms.NumericUpDown();
+            this.nudS1YP = new System.Windows.Forms.NumericUpDown();
+            this.nudS1YD = new System.Windows.Forms.NumericUpDown();
+            this.nudS2YP = new System.Windows.Forms.NumericUpDown();
+            this.nudHYI = new System.Windows.Forms.NumericUpDown();
+            this.nudHYP = new System.Windows.Forms.NumericUpDown();
+            this.nudS1YI = new System.Windows.Forms.NumericUpDown();
+            this.panel7 = new System.Windows.Forms.Panel();
+            this.nudNYP = new System.Windows.Forms.NumericUpDown();
+            this.label22 = new System.Windows.Forms.Label();
+            this.label14 = new System.Windows.Forms.Label();
+            this.label34 = new System.Windows.Forms.Label();
+            this.label32 = new System.Windows.Forms.Label();
+            this.nudPitchDegs = new System.Windows.Forms.NumericUpDown();
+            this.nudNYI = new System.Windows.Forms.NumericUpDown();
+            this.nudTailStart = new System.Windows.Forms.NumericUpDown();
+            this.label25 = new System.Windows.Forms.Label();
+            this.label2 = new System.Windows.Forms.Label();
+            this.label8 = new System.Windows.Forms.Label();
+            this.nudAttPitchTrim = new System.Windows.Forms.NumericUpDown();
+            this.label13 = new System.Windows.Forms.Label();
+            this.label19 = new System.Windows.Forms.Label();
+            this.label26 = new System.Windows.Forms.Label();
+            this.label5 = new System.Windows.Forms.Label();
+            this.nudNRI = new System.Windows.Forms.NumericUpDown();
+            this.nudNPD = new System.Windows.Forms.NumericUpDown();
+            this.label33 = new System.Windows.Forms.Label();
+            this.nudNRD = new System.Windows.Forms.NumericUpDown();
+            this.tpSetup = new System.Windows.Forms.TabPage();
+            this.tcSetup = new System.Windows.Forms.TabControl();
+            this.tpSwashplate = new System.Windows.Forms.TabPage();
+            this.lvSwashplate = new System.Windows.Forms.ListView();
+            this.iSwashplate = new System.Windows.Forms.ImageList(this.components);
+            this.pCyclicServoFrequency = new System.Windows.Forms.Panel();
+            this.cbCyclicServoFrequency = new System.Windows.Forms.ComboBox();
+            this.label92 = new System.Windows.Forms.Label();
+            this.pServoCSubtrimReverse = new System.Windows.Forms.Panel();
+            this.nudServoCSubtrim = new System.Windows.Forms.NumericUpDown();
+            this.cbServoCRev = new System.Windows.Forms.CheckBox();
+            this.pServoASubtrimReverse = new System.Windows.Forms.Panel();
+            this.nudServoASubtrim = new System.Windows.Forms.NumericUpDown();
+            this.cbServoARev = new System.Windows.Forms.CheckBox();
+            this.pServoBSubtrimReverse = new System.Windows.Forms.Panel();
+            this.nudServoBSubtrim = new System.Windows.Forms.NumericUpDown();
+            this.cbServoBRev = new System.Windows.Forms.CheckBox();
+            this.nudCollectiveBias = new System.Windows.Forms.NumericUpDown();
+            this.label60 = new System.Windows.Forms.Label();
+            this.label53 = new System.Windows.Forms.Label();
+            this.label6 = new System.Windows.Forms.Label();
+            this.nudRollAFR = new System.Windows.Forms.NumericUpDown();
+            this.nudPitchAFR = new System.Windows.Forms.NumericUpDown();
+            this.label10 = new System.Windows.Forms.Label();
+            this.nudCollectiveAFR = new System.Windows.Forms.NumericUpDown();
+            this.label29 = new System.Windows.Forms.Label();
+            this.nudSwashplatePhasing = new System.Windows.Forms.NumericUpDown();
+            this.label40 = new System.Windows.Forms.Label();
+            this.label1 = new System.Windows.Forms.Label();
+            this.nudSwashplateDecay = new System.Windows.Forms.NumericUpDown();
+            this.panel4 = new System.Windows.Forms.Panel();
+            this.bSwashplate = new System.Windows.Forms.Button();
+            this.bChangeSwashplateType = new System.Windows.Forms.Button();
+            this.tpTailrotor = new System.Windows.Forms.TabPage();
+            this.panel12 = new System.Windows.Forms.Panel();
+            this.pTailrotorServoFrequency = new System.Windows.Forms.Label();
+            this.cbTRFrequency = new System.Windows.Forms.ComboBox();
+            this.pTailrotorServoSubtrimReverse = new System.Windows.Forms.Panel();
+            this.nudServoTailrotorSubtrim = new System.Windows.Forms.NumericUpDown();
+            this.label47 = new System.Windows.Forms.Label();
+            this.label46 = new System.Windows.Forms.Label();
+            this.cbServoTailrotorRev = new System.Windows.Forms.CheckBox();
+            this.panel9 = new System.Windows.Forms.Panel();
+            this.label70 = new System.Windows.Forms.Label();
+            this.label71 = new System.Windows.Forms.Label();
+            this.nudAdvanceRight = new System.Windows.Forms.NumericUpDown();
+            this.label69 = new System.Windows.Forms.Label();
+            this.nudAdvanceLeft = new System.Windows.Forms.NumericUpDown();
+            this.label61 = new System.Windows.Forms.Label();
+            this.nudCollectivePrecomp = new System.Windows.Forms.NumericUpDown();
+            this.label62 = new System.Windows.Forms.Label();
+            this.nudCyclicPrecomp = new System.Windows.Forms.NumericUpDown();
+            this.label54 = new System.Windows.Forms.Label();
+            this.label51 = new System.Windows.Forms.Label();
+            this.nudServoTailrotorEPARight = new System.Windows.Forms.NumericUpDown();
+            this.label50 = new System.Windows.Forms.Label();
+            this.label49 = new System.Windows.Forms.Label();
+            this.nudServoTailrotorEPALeft = new System.Windows.Forms.NumericUpDown();
+            this.tpSensor = new System.Windows.Forms.TabPage();
+            this.tbAdvanced = new System.Windows.Forms.TextBox();
+            this.pRPY = new System.Windows.Forms.Panel();
+            this.label86 = new System.Windows.Forms.Label();
+            this.label57 = new System.Windows.Forms.Label();
+            this.lTemperature = new System.Windows.Forms.Label();
+            this.label58 = new System.Windows.Forms.Label();
+            this.label59 = new System.Windows.Forms.Label();
+            this.lAccelZ = new System.Windows.Forms.Label();
+            this.lAccelY = new System.Windows.Forms.Label();
+            this.lAccelX = new System.Windows.Forms.Label();
+            this.lGyroYaw = new System.Windows.Forms.Label();
+            this.lRoll = new System.Windows.Forms.Label();
+            this.lGyroPitch = new System.Windows.Forms.Label();
+            this.lPitch = new System.Windows.Forms.Label();
+            this.lGyroRoll = new System.Windows.Forms.Label();
+            this.lYaw = new System.Windows.Forms.Label();
+            this.label55 = new System.Windows.Forms.Label();
+            this.panel3 = new System.Windows.Forms.Panel();
+            this.pSensorFiltering = new System.Windows.Forms.Panel();
+            this.label63 = new System.Windows.Forms.Label();
+            this.nudYawFilter = new System.Windows.Forms.NumericUpDown();
+            this.label66 = new System.Windows.Forms.Label();
+            this.label65 = new System.Windows.Forms.Label();
+            this.nudXFilter = new System.Windows.Forms.NumericUpDown();
+            this.lPitchFilter = new System.Windows.Forms.Label();
+            this.nudYFilter = new System.Windows.Forms.NumericUpDown();
+            this.nudPitchFilter = new System.Windows.Forms.NumericUpDown();
+            this.label67 = new System.Windows.Forms.Label();
+            this.nudRollFilter = new System.Windows.Forms.NumericUpDown();
+            this.nudZFilter = new System.Windows.Forms.NumericUpDown();
+            this.lRollFilter = new System.Windows.Forms.Label();
+            this.label68 = new System.Windows.Forms.Label();
+            this.bChangeSensorOrientation = new System.Windows.Forms.Button();
+            this.lvSensorOrientation = new System.Windows.Forms.ListView();
+            this.ilOrientation = new System.Windows.Forms.ImageList(this.components);
+            this.bSensorOrientation = new System.Windows.Forms.Button();
+            this.tpConfig = new System.Windows.Forms.TabPage();
+            this.label99 = new System.Windows.Forms.Label();
+            this.nudHoverThrottle = new System.Windows.Forms.NumericUpDown();
+            this.label98 = new System.Windows.Forms.Label();
+            this.nudThrottleOffsetNormal = new System.Windows.Forms.NumericUpDown();
+            this.label94 = new System.Windows.Forms.Label();
+            this.pThrottleOffsets = new System.Windows.Forms.Panel();
+            this.nudThrottleOffsetStunt1 = new System.Windows.Forms.NumericUpDown();
+            this.label88 = new System.Windows.Forms.Label();
+            this.nudThrottleOffsetStunt2 = new System.Windows.Forms.NumericUpDown();
+            this.label90 = new System.Windows.Forms.Label();
+            this.nudThrottleOffsetHold = new System.Windows.Forms.NumericUpDown();
+            this.label91 = new System.Windows.Forms.Label();
+            this.label93 = new System.Windows.Forms.Label();
+            this.label74 = new System.Windows.Forms.Label();
+            this.label82 = new System.Windows.Forms.Label();
+            this.pPowerSystem = new System.Windows.Forms.Panel();
+            this.nudPinon = new System.Windows.Forms.NumericUpDown();
+            this.label80 = new System.Windows.Forms.Label();
+            this.lPoles = new System.Windows.Forms.Label();
+            this.nudMainGear = new System.Windows.Forms.NumericUpDown();
+            this.nudPoles = new System.Windows.Forms.NumericUpDown();
+            this.label81 = new System.Windows.Forms.Label();
+            this.cbAuxChannel = new System.Windows.Forms.ComboBox();
+            this.cbThrottleType = new System.Windows.Forms.ComboBox();
+            this.label64 = new System.Windows.Forms.Label();
+            this.label56 = new System.Windows.Forms.Label();
+            this.cbGainChannel = new System.Windows.Forms.ComboBox();
+            this.label35 = new System.Windows.Forms.Label();
+            this.cbFModeChannel = new System.Windows.Forms.ComboBox();
+            this.label20 = new System.Windows.Forms.Label();
+            this.bUpdate = new System.Windows.Forms.Button();
+            this.tUpdate = new System.Windows.Forms.Timer(this.components);
+            this.bRetrieve = new System.Windows.Forms.Button();
+            this.tAttitude = new System.Windows.Forms.Timer(this.components);
+            this.lConnected = new System.Windows.Forms.Label();
+            this.panel1.SuspendLayout();
+            this.tcMain.SuspendLayout();
+            this.tpFlight.SuspendLayout();
+            this.pCyclicFMGainsRoll.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.nudS1RP)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudHRD)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudS2RD)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudS2RP)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudS1RD)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudHRI)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudS2RI)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudS1RI)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudHRP)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudYawDegs)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudPanicYaw)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudPanicEnvelope)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudDynamicCollective)).BeginInit();
+            this.pGovernor.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.nudGovernorCyclicPrecomp)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudGovernorTailrotorPrecomp)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudGovP)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudGovD)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudGovI)).BeginInit();
+            this.pGovernorHeadspeedFM.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.nudS1RPM)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudS2RPM)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudNormalRPM)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudStabilityGain)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudCyclicAgility)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudNYD)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudRollDegs)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudNPP)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudNRP)).BeginInit();
+            this.pCyclicFMGainsPitch.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.nudS1PP)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudS2PD)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudHPD)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudS1PD)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudHPI)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudS2PI)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudS2PP)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudS1PI)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudHPP)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudAttRollTrim)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudNPI)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTailStop)).BeginInit();
+            this.pFMGainTitles.SuspendLayout();
+            this.pFMStability.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.nudEnvelope)).BeginInit();
+            this.pYawFMGains.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.nudHYD)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudS2YI)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudS2YD)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudS1YP)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudS1YD)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudS2YP)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudHYI)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudHYP)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudS1YI)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudNYP)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudPitchDegs)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudNYI)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTailStart)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudAttPitchTrim)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudNRI)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudNPD)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudNRD)).BeginInit();
+            this.tpSetup.SuspendLayout();
+            this.tcSetup.SuspendLayout();
+            this.tpSwashplate.SuspendLayout();
+            this.pCyclicServoFrequency.SuspendLayout();
+            this.pServoCSubtrimReverse.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.nudServoCSubtrim)).BeginInit();
+            this.pServoASubtrimReverse.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.nudServoASubtrim)).BeginInit();
+            this.pServoBSubtrimReverse.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.nudServoBSubtrim)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudCollectiveBias)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudRollAFR)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudPitchAFR)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudCollectiveAFR)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudSwashplatePhasing)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudSwashplateDecay)).BeginInit();
+            this.panel4.SuspendLayout();
+            this.tpTailrotor.SuspendLayout();
+            this.panel12.SuspendLayout();
+            this.pTailrotorServoSubtrimReverse.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.nudServoTailrotorSubtrim)).BeginInit();
+            this.panel9.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.nudAdvanceRight)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudAdvanceLeft)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudCollectivePrecomp)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudCyclicPrecomp)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudServoTailrotorEPARight)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudServoTailrotorEPALeft)).BeginInit();
+            this.tpSensor.SuspendLayout();
+            this.pRPY.SuspendLayout();
+            this.panel3.SuspendLayout();
+            this.pSensorFiltering.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.nudYawFilter)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudXFilter)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudYFilter)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudPitchFilter)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudRollFilter)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudZFilter)).BeginInit();
+            this.tpConfig.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.nudHoverThrottle)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudThrottleOffsetNormal)).BeginInit();
+            this.pThrottleOffsets.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.nudThrottleOffsetStunt1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudThrottleOffsetStunt2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudThrottleOffsetHold)).BeginInit();
+            this.pPowerSystem.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.nudPinon)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudMainGear)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudPoles)).BeginInit();
+            this.SuspendLayout();
             // 
-            // iSwashplate
+            // cbPort
             // 
-            this.iSwashplate.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("iSwashplate.ImageStream")));
-            this.iSwashplate.TransparentColor = System.Drawing.Color.Transparent;
-            this.iSwashplate.Images.SetKeyName(0, "1_Normal.png");
-            this.iSwashplate.Images.SetKeyName(1, "2_CCPM_120_R.png");
-            this.iSwashplate.Images.SetKeyName(2, "3_CCPM_120.png");
-            this.iSwashplate.Images.SetKeyName(3, "4_CCPM_135_R.png");
-            this.iSwashplate.Images.SetKeyName(4, "5_CCPM_135.png");
-            this.iSwashplate.Images.SetKeyName(5, "6_CCPM_140_R.png");
-            this.iSwashplate.Images.SetKeyName(6, "7_CCPM_140.png");
-            this.iSwashplate.Images.SetKeyName(7, "8_CCPM_90_R.png");
-            this.iSwashplate.Images.SetKeyName(8, "9_CCPM_90.png");
+            this.cbPort.FormattingEnabled = true;
+            this.cbPort.Location = new System.Drawing.Point(863, 4);
+            this.cbPort.Name = "cbPort";
+            this.cbPort.Size = new System.Drawing.Size(10, 21);
+            this.cbPort.TabIndex = 2;
+            this.cbPort.Visible = false;
+            this.cbPort.SelectedIndexChanged += new System.EventHandler(this.cbPort_SelectedIndexChanged);
             // 
-            // pCyclicServoFrequency
+            // bPower
             // 
-            this.pCyclicServoFrequency.BackColor = System.Drawing.Color.Transparent;
-            this.pCyclicServoFrequency.Controls.Add(this.cbCyclicServoFrequency);
-            this.pCyclicServoFrequency.Controls.Add(this.label92);
-            this.pCyclicServoFrequency.Location = new System.Drawing.Point(10, 353);
-            this.pCyclicServoFrequency.Name = "pCyclicServoFrequency";
-            this.pCyclicServoFrequency.Size = new System.Drawing.Size(129, 45);
-            this.pCyclicServoFrequency.TabIndex = 141;
+            this.bPower.BackColor = System.Drawing.SystemColors.ControlLight;
+            this.bPower.FlatAppearance.BorderSize = 0;
+            this.bPower.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.bPower.Location = new System.Drawing.Point(879, 4);
+            this.bPower.Name = "bPower";
+            this.bPower.Size = new System.Drawing.Size(86, 21);
+            this.bPower.TabIndex = 3;
+            this.bPower.Text = "Power Cable";
+            this.bPower.UseVisualStyleBackColor = false;
+            this.bPower.Click += new System.EventHandler(this.bPower_Click);
             // 
-            // cbCyclicServoFrequency
+            // tAck
             // 
-            this.cbCyclicServoFrequency.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.cbCyclicServoFrequency.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.cbCyclicServoFrequency.FormattingEnabled = true;
-            this.cbCyclicServoFrequency.Items.AddRange(new object[] {
-            "Disabled",
-            "70 Hz",
-            "90 Hz",
-            "200 Hz",
-            "333 Hz",
-            "490 Hz"});
-            this.cbCyclicServoFrequency.Location = new System.Drawing.Point(6, 21);
-            this.cbCyclicServoFrequency.Name = "cbCyclicServoFrequency";
-            this.cbCyclicServoFrequency.Size = new System.Drawing.Size(83, 21);
-            this.cbCyclicServoFrequency.TabIndex = 134;
-            this.cbCyclicServoFrequency.SelectedIndexChanged += new System.EventHandler(this.parameterUpdated);
+            this.tAck.Interval = 500;
+            this.tAck.Tick += new System.EventHandler(this.tAck_Tick);
             // 
-            // label92
+            // tTimer
             // 
-            this.label92.AutoSize = true;
-            this.label92.Location = new System.Drawing.Point(3, 5);
-            this.label92.Name = "label92";
-            this.label92.Size = new System.Drawing.Size(88, 13);
-            this.label92.TabIndex = 140;
-            this.label92.Text = "Servo Frequency";
+            this.tTimer.Enabled = true;
+            this.tTimer.Interval = 5;
+            this.tTimer.Tick += new System.EventHandler(this.tTimer_Tick);
             // 
-            // pServoCSubtrimReverse
+            // lbConsole
             // 
-            this.pServoCSubtrimReverse.BackColor = System.Drawing.Color.Transparent;
-            this.pServoCSubtrimReverse.Controls.Add(this.nudServoCSubtrim);
-            this.pServoCSubtrimReverse.Controls.Add(this.cbServoCRev);
-            this.pServoCSubtrimReverse.Location = new System.Drawing.Point(745, 113);
-            this.pServoCSubtrimReverse.Name = "pServoCSubtrimReverse";
-            this.pServoCSubtrimReverse.Size = new System.Drawing.Size(75, 22);
-            this.pServoCSubtrimReverse.TabIndex = 139;
+            this.lbConsole.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.lbConsole.BackColor = System.Drawing.Color.Black;
+            this.lbConsole.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.lbConsole.ForeColor = System.Drawing.Color.SpringGreen;
+            this.lbConsole.FormattingEnabled = true;
+            this.lbConsole.Location = new System.Drawing.Point(265, 460);
+            this.lbConsole.Name = "lbConsole";
+            this.lbConsole.Size = new System.Drawing.Size(700, 91);
+            this.lbConsole.TabIndex = 43;
+            this.lbConsole.Visible = false;
             // 
-            // nudServoCSubtrim
+            // panel1
             // 
-            this.nudServoCSubtrim.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.nudServoCSubtrim.Location = new System.Drawing.Point(3, 0);
-            this.nudServoCSubtrim.Maximum = new decimal(new int[] {
-            83,
+            this.panel1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.panel1.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.panel1.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("panel1.BackgroundImage")));
+            this.panel1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.panel1.Controls.Add(this.lEllipses);
+            this.panel1.Location = new System.Drawing.Point(678, 362);
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new System.Drawing.Size(275, 65);
+            this.panel1.TabIndex = 44;
+            // 
+            // lEllipses
+            // 
+            this.lEllipses.AutoSize = true;
+            this.lEllipses.BackColor = System.Drawing.Color.Transparent;
+            this.lEllipses.Location = new System.Drawing.Point(239, 51);
+            this.lEllipses.Name = "lEllipses";
+            this.lEllipses.Size = new System.Drawing.Size(16, 13);
+            this.lEllipses.TabIndex = 97;
+            this.lEllipses.Text = "...";
+            this.lEllipses.Click += new System.EventHandler(this.lEllipses_Click);
+            // 
+            // bFlashDefaults
+            // 
+            this.bFlashDefaults.BackColor = System.Drawing.SystemColors.ControlLight;
+            this.bFlashDefaults.FlatAppearance.BorderSize = 0;
+            this.bFlashDefaults.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.bFlashDefaults.Location = new System.Drawing.Point(3, 380);
+            this.bFlashDefaults.Name = "bFlashDefaults";
+            this.bFlashDefaults.Size = new System.Drawing.Size(196, 21);
+            this.bFlashDefaults.TabIndex = 51;
+            this.bFlashDefaults.Text = "Reset FC to Default Parameters";
+            this.bFlashDefaults.UseVisualStyleBackColor = false;
+            this.bFlashDefaults.Click += new System.EventHandler(this.bFlashDefaults_Click);
+            // 
+            // bSensorCalibration
+            // 
+            this.bSensorCalibration.BackColor = System.Drawing.SystemColors.ControlLight;
+            this.bSensorCalibration.FlatAppearance.BorderSize = 0;
+            this.bSensorCalibration.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.bSensorCalibration.Location = new System.Drawing.Point(802, 7);
+            this.bSensorCalibration.Name = "bSensorCalibration";
+            this.bSensorCalibration.Size = new System.Drawing.Size(114, 21);
+            this.bSensorCalibration.TabIndex = 50;
+            this.bSensorCalibration.Text = "Calibrate Sensor";
+            this.bSensorCalibration.UseVisualStyleBackColor = false;
+            this.bSensorCalibration.Click += new System.EventHandler(this.bSensorCalibration_Click);
+            // 
+            // bSave
+            // 
+            this.bSave.BackColor = System.Drawing.SystemColors.ControlLight;
+            this.bSave.FlatAppearance.BorderSize = 0;
+            this.bSave.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.bSave.Location = new System.Drawing.Point(628, 3);
+            this.bSave.Name = "bSave";
+            this.bSave.Size = new System.Drawing.Size(82, 21);
+            this.bSave.TabIndex = 54;
+            this.bSave.Text = "Save To Disk";
+            this.bSave.UseVisualStyleBackColor = false;
+            this.bSave.Click += new System.EventHandler(this.bSave_Click);
+            // 
+            // bLoad
+            // 
+            this.bLoad.BackColor = System.Drawing.SystemColors.ControlLight;
+            this.bLoad.FlatAppearance.BorderSize = 0;
+            this.bLoad.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.bLoad.Location = new System.Drawing.Point(529, 3);
+            this.bLoad.Name = "bLoad";
+            this.bLoad.Size = new System.Drawing.Size(93, 21);
+            this.bLoad.TabIndex = 55;
+            this.bLoad.Text = "Load From Disk";
+            this.bLoad.UseVisualStyleBackColor = false;
+            this.bLoad.Click += new System.EventHandler(this.bLoad_Click);
+            // 
+            // tcMain
+            // 
+            this.tcMain.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.tcMain.Appearance = System.Windows.Forms.TabAppearance.FlatButtons;
+            this.tcMain.Controls.Add(this.tpFlight);
+            this.tcMain.Controls.Add(this.tpSetup);
+            this.tcMain.Location = new System.Drawing.Point(3, 38);
+            this.tcMain.Name = "tcMain";
+            this.tcMain.SelectedIndex = 0;
+            this.tcMain.Size = new System.Drawing.Size(962, 457);
+            this.tcMain.TabIndex = 60;
+            this.tcMain.SelectedIndexChanged += new System.EventHandler(this.tcMain_SelectedIndexChanged);
+            // 
+            // tpFlight
+            // 
+            this.tpFlight.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.tpFlight.Controls.Add(this.pCyclicFMGainsRoll);
+            this.tpFlight.Controls.Add(this.nudYawDegs);
+            this.tpFlight.Controls.Add(this.label48);
+            this.tpFlight.Controls.Add(this.panel13);
+            this.tpFlight.Controls.Add(this.label89);
+            this.tpFlight.Controls.Add(this.panel11);
+            this.tpFlight.Controls.Add(this.nudPanicYaw);
+            this.tpFlight.Controls.Add(this.label28);
+            this.tpFlight.Controls.Add(this.nudPanicEnvelope);
+            this.tpFlight.Controls.Add(this.label43);
+            this.tpFlight.Controls.Add(this.nudDynamicCollective);
+            this.tpFlight.Controls.Add(this.label42);
+            this.tpFlight.Controls.Add(this.bSetupTailrotor);
+            this.tpFlight.Controls.Add(this.bSetupSwashplate);
+            this.tpFlight.Controls.Add(this.pGovernor);
+            this.tpFlight.Controls.Add(this.panel1);
+            this.tpFlight.Controls.Add(this.nudStabilityGain);
+            this.tpFlight.Controls.Add(this.nudCyclicAgility);
+            this.tpFlight.Controls.Add(this.panel2);
+            this.tpFlight.Controls.Add(this.label52);
+            this.tpFlight.Controls.Add(this.panel5);
+            this.tpFlight.Controls.Add(this.label27);
+            this.tpFlight.Controls.Add(this.label24);
+            this.tpFlight.Controls.Add(this.label30);
+            this.tpFlight.Controls.Add(this.label15);
+            this.tpFlight.Controls.Add(this.label21);
+            this.tpFlight.Controls.Add(this.label17);
+            this.tpFlight.Controls.Add(this.panel6);
+            this.tpFlight.Controls.Add(this.nudNYD);
+            this.tpFlight.Controls.Add(this.nudRollDegs);
+            this.tpFlight.Controls.Add(this.nudNPP);
+            this.tpFlight.Controls.Add(this.cbNStability);
+            this.tpFlight.Controls.Add(this.nudNRP);
+            this.tpFlight.Controls.Add(this.label11);
+            this.tpFlight.Controls.Add(this.label18);
+            this.tpFlight.Controls.Add(this.label31);
+            this.tpFlight.Controls.Add(this.label23);
+            this.tpFlight.Controls.Add(this.pCyclicFMGainsPitch);
+            this.tpFlight.Controls.Add(this.nudAttRollTrim);
+            this.tpFlight.Controls.Add(this.nudNPI);
+            this.tpFlight.Controls.Add(this.label16);
+            this.tpFlight.Controls.Add(this.label39);
+            this.tpFlight.Controls.Add(this.nudTailStop);
+            this.tpFlight.Controls.Add(this.pFMGainTitles);
+            this.tpFlight.Controls.Add(this.label12);
+            this.tpFlight.Controls.Add(this.pFMStability);
+            this.tpFlight.Controls.Add(this.nudEnvelope);
+            this.tpFlight.Controls.Add(this.label9);
+            this.tpFlight.Controls.Add(this.pYawFMGains);
+            this.tpFlight.Controls.Add(this.panel7);
+            this.tpFlight.Controls.Add(this.nudNYP);
+            this.tpFlight.Controls.Add(this.label22);
+            this.tpFlight.Controls.Add(this.label14);
+            this.tpFlight.Controls.Add(this.label34);
+            this.tpFlight.Controls.Add(this.label32);
+            this.tpFlight.Controls.Add(this.nudPitchDegs);
+            this.tpFlight.Controls.Add(this.nudNYI);
+            this.tpFlight.Controls.Add(this.nudTailStart);
+            this.tpFlight.Controls.Add(this.label25);
+            this.tpFlight.Controls.Add(this.label2);
+            this.tpFlight.Controls.Add(this.label8);
+            this.tpFlight.Controls.Add(this.nudAttPitchTrim);
+            this.tpFlight.Controls.Add(this.label13);
+            this.tpFlight.Controls.Add(this.label19);
+            this.tpFlight.Controls.Add(this.label26);
+            this.tpFlight.Controls.Add(this.label5);
+            this.tpFlight.Controls.Add(this.nudNRI);
+            this.tpFlight.Controls.Add(this.nudNPD);
+            this.tpFlight.Controls.Add(this.label33);
+            this.tpFlight.Controls.Add(this.nudNRD);
+            this.tpFlight.Location = new System.Drawing.Point(4, 25);
+            this.tpFlight.Name = "tpFlight";
+            this.tpFlight.Padding = new System.Windows.Forms.Padding(3);
+            this.tpFlight.Size = new System.Drawing.Size(954, 428);
+            this.tpFlight.TabIndex = 0;
+            this.tpFlight.Text = "Flight Control";
+            // 
+            // pCyclicFMGainsRoll
+            // 
+            this.pCyclicFMGainsRoll.Controls.Add(this.nudS1RP);
+            this.pCyclicFMGainsRoll.Controls.Add(this.nudHRD);
+            this.pCyclicFMGainsRoll.Controls.Add(this.nudS2RD);
+            this.pCyclicFMGainsRoll.Controls.Add(this.nudS2RP);
+            this.pCyclicFMGainsRoll.Controls.Add(this.nudS1RD);
+            this.pCyclicFMGainsRoll.Controls.Add(this.nudHRI);
+            this.pCyclicFMGainsRoll.Controls.Add(this.nudS2RI);
+            this.pCyclicFMGainsRoll.Controls.Add(this.nudS1RI);
+            this.pCyclicFMGainsRoll.Controls.Add(this.nudHRP);
+            this.pCyclicFMGainsRoll.Enabled = false;
+            this.pCyclicFMGainsRoll.Location = new System.Drawing.Point(76, 184);
+            this.pCyclicFMGainsRoll.Name = "pCyclicFMGainsRoll";
+            this.pCyclicFMGainsRoll.Size = new System.Drawing.Size(204, 79);
+            this.pCyclicFMGainsRoll.TabIndex = 62;
+            // 
+            // nudS1RP
+            // 
+            this.nudS1RP.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.nudS1RP.Location = new System.Drawing.Point(0, 0);
+            this.nudS1RP.Maximum = new decimal(new int[] {
+            255,
             0,
             0,
             0});
-            this.nudServoCSubtrim.Minimum = new decimal(new int[] {
-            83,
-            0,
-            0,
-            -2147483648});
-            this.nudServoCSubtrim.Name = "nudServoCSubtrim";
-            this.nudServoCSubtrim.Size = new System.Drawing.Size(41, 20);
-            this.nudServoCSubtrim.TabIndex = 112;
-            this.nudServoCSubtrim.ValueChanged += new System.EventHandler(this.parameterUpdated);
+            this.nudS1RP.Name = "nudS1RP";
+            this.nudS1RP.Size = new System.Drawing.Size(63, 20);
+            this.nudS1RP.TabIndex = 1;
+            this.nudS1RP.ValueChanged += new System.EventHandler(this.parameterUpdated);
             // 
-            // cbServoCRev
+            // nudHRD
             // 
-            this.cbServoCRev.AutoSize = true;
-            this.cbServoCRev.Location = new System.Drawing.Point(48, 3);
-            this.cbServoCRev.Name = "cbServoCRev";
-            this.cbServoCRev.Size = new System.Drawing.Size(15, 14);
-            this.cbServoCRev.TabIndex = 114;
-            this.cbServoCRev.UseVisualStyleBackColor = true;
-            this.cbServoCRev.Visible = false;
-            this.cbServoCRev.Click += new System.EventHandler(this.cbServoCRev_Click);
-            // 
-            // pServoASubtrimReverse
-            // 
-            this.pServoASubtrimReverse.BackColor = System.Drawing.Color.Transparent;
-            this.pServoASubtrimReverse.Controls.Add(this.nudServoASubtrim);
-            this.pServoASubtrimReverse.Controls.Add(this.cbServoARev);
-            this.pServoASubtrimReverse.Location = new System.Drawing.Point(745, 59);
-            this.pServoASubtrimReverse.Name = "pServoASubtrimReverse";
-            this.pServoASubtrimReverse.Size = new System.Drawing.Size(75, 22);
-            this.pServoASubtrimReverse.TabIndex = 135;
-            // 
-            // nudServoASubtrim
-            // 
-            this.nudServoASubtrim.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.nudServoASubtrim.Location = new System.Drawing.Point(3, 1);
-            this.nudServoASubtrim.Maximum = new decimal(new int[] {
-            83,
+            this.nudHRD.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.nudHRD.Location = new System.Drawing.Point(141, 52);
+            this.nudHRD.Maximum = new decimal(new int[] {
+            255,
             0,
             0,
             0});
-            this.nudServoASubtrim.Minimum = new decimal(new int[] {
-            83,
-            0,
-            0,
-            -2147483648});
-            this.nudServoASubtrim.Name = "nudServoASubtrim";
-            this.nudServoASubtrim.Size = new System.Drawing.Size(41, 20);
-            this.nudServoASubtrim.TabIndex = 104;
-            this.nudServoASubtrim.ValueChanged += new System.EventHandler(this.parameterUpdated);
+            this.nudHRD.Name = "nudHRD";
+            this.nudHRD.Size = new System.Drawing.Size(63, 20);
+            this.nudHRD.TabIndex = 21;
+            this.nudHRD.ValueChanged += new System.EventHandler(this.parameterUpdated);
             // 
-            // cbServoARev
+            // nudS2RD
             // 
-            this.cbServoARev.AutoSize = true;
-            this.cbServoARev.Location = new System.Drawing.Point(48, 4);
-            this.cbServoARev.Name = "cbServoARev";
-            this.cbServoARev.Size = new System.Drawing.Size(15, 14);
-            this.cbServoARev.TabIndex = 108;
-            this.cbServoARev.UseVisualStyleBackColor = true;
-            this.cbServoARev.Visible = false;
-            this.cbServoARev.Click += new System.EventHandler(this.cbServoARev_Click);
-            // 
-            // pServoBSubtrimReverse
-            // 
-            this.pServoBSubtrimReverse.BackColor = System.Drawing.Color.Transparent;
-            this.pServoBSubtrimReverse.Controls.Add(this.nudServoBSubtrim);
-            this.pServoBSubtrimReverse.Controls.Add(this.cbServoBRev);
-            this.pServoBSubtrimReverse.Location = new System.Drawing.Point(745, 86);
-            this.pServoBSubtrimReverse.Name = "pServoBSubtrimReverse";
-            this.pServoBSubtrimReverse.Size = new System.Drawing.Size(75, 22);
-            this.pServoBSubtrimReverse.TabIndex = 138;
-            // 
-            // nudServoBSubtrim
-            // 
-            this.nudServoBSubtrim.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.nudServoBSubtrim.Location = new System.Drawing.Point(3, 2);
-            this.nudServoBSubtrim.Maximum = new decimal(new int[] {
-            83,
+            this.nudS2RD.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.nudS2RD.Location = new System.Drawing.Point(141, 26);
+            this.nudS2RD.Maximum = new decimal(new int[] {
+            255,
             0,
             0,
             0});
-            this.nudServoBSubtrim.Minimum = new decimal(new int[] {
-            83,
-            0,
-            0,
-            -2147483648});
-            this.nudServoBSubtrim.Name = "nudServoBSubtrim";
-            this.nudServoBSubtrim.Size = new System.Drawing.Size(41, 20);
-            this.nudServoBSubtrim.TabIndex = 109;
-            this.nudServoBSubtrim.ValueChanged += new System.EventHandler(this.parameterUpdated);
+            this.nudS2RD.Name = "nudS2RD";
+            this.nudS2RD.Size = new System.Drawing.Size(63, 20);
+            this.nudS2RD.TabIndex = 19;
+            this.nudS2RD.ValueChanged += new System.EventHandler(this.parameterUpdated);
             // 
-            // cbServoBRev
+            // nudS2RP
             // 
-            this.cbServoBRev.AutoSize = true;
-            this.cbServoBRev.Location = new System.Drawing.Point(47, 5);
-            this.cbServoBRev.Name = "cbServoBRev";
-            this.cbServoBRev.Size = new System.Drawing.Size(15, 14);
-            this.cbServoBRev.TabIndex = 111;
-            this.cbServoBRev.UseVisualStyleBackColor = true;
-            this.cbServoBRev.Visible = false;
-            this.cbServoBRev.Click += new System.EventHandler(this.cbServoBRev_Click);
-            // 
-            // nudCollectiveBias
-            // 
-            this.nudCollectiveBias.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.nudCollectiveBias.Location = new System.Drawing.Point(89, 141);
-            this.nudCollectiveBias.Maximum = new decimal(new int[] {
-            25,
+            this.nudS2RP.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.nudS2RP.Location = new System.Drawing.Point(0, 26);
+            this.nudS2RP.Maximum = new decimal(new int[] {
+            255,
             0,
             0,
             0});
-            this.nudCollectiveBias.Minimum = new decimal(new int[] {
-            25,
-            0,
-            0,
-            -2147483648});
-            this.nudCollectiveBias.Name = "nudCollectiveBias";
-            this.nudCollectiveBias.Size = new System.Drawing.Size(63, 20);
-            this.nudCollectiveBias.TabIndex = 116;
-            this.nudCollectiveBias.ValueChanged += new System.EventHandler(this.parameterUpdated);
+            this.nudS2RP.Name = "nudS2RP";
+            this.nudS2RP.Size = new System.Drawing.Size(63, 20);
+            this.nudS2RP.TabIndex = 2;
+            this.nudS2RP.ValueChanged += new System.EventHandler(this.parameterUpdated);
             // 
-            // label60
+            // nudS1RD
             // 
-            this.label60.AutoSize = true;
-            this.label60.Location = new System.Drawing.Point(6, 143);
-            this.label60.Name = "label60";
-            this.label60.Size = new System.Drawing.Size(57, 13);
-            this.label60.TabIndex = 117;
-            this.label60.Text = "Differential";
-            // 
-            // label53
-            // 
-            this.label53.AutoSize = true;
-            this.label53.Font = new System.Drawing.Font("Microsoft Sans Serif", 14F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label53.Location = new System.Drawing.Point(6, 5);
-            this.label53.Name = "label53";
-            this.label53.Size = new System.Drawing.Size(116, 24);
-            this.label53.TabIndex = 115;
-            this.label53.Text = "Swashplate";
-            // 
-            // label6
-            // 
-            this.label6.AutoSize = true;
-            this.label6.Location = new System.Drawing.Point(6, 65);
-            this.label6.Name = "label6";
-            this.label6.Size = new System.Drawing.Size(49, 13);
-            this.label6.TabIndex = 93;
-            this.label6.Text = "Roll AFR";
-            // 
-            // nudRollAFR
-            // 
-            this.nudRollAFR.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.nudRollAFR.Location = new System.Drawing.Point(89, 63);
-            this.nudRollAFR.Maximum = new decimal(new int[] {
-            125,
+            this.nudS1RD.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.nudS1RD.Location = new System.Drawing.Point(141, 0);
+            this.nudS1RD.Maximum = new decimal(new int[] {
+            255,
             0,
             0,
             0});
-            this.nudRollAFR.Minimum = new decimal(new int[] {
-            125,
-            0,
-            0,
-            -2147483648});
-            this.nudRollAFR.Name = "nudRollAFR";
-            this.nudRollAFR.Size = new System.Drawing.Size(63, 20);
-            this.nudRollAFR.TabIndex = 79;
-            this.nudRollAFR.ValueChanged += new System.EventHandler(this.parameterUpdated);
+            this.nudS1RD.Name = "nudS1RD";
+            this.nudS1RD.Size = new System.Drawing.Size(63, 20);
+            this.nudS1RD.TabIndex = 18;
+            this.nudS1RD.ValueChanged += new System.EventHandler(this.parameterUpdated);
             // 
-            // nudPitchAFR
+            // nudHRI
             // 
-            this.nudPitchAFR.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.nudPitchAFR.Location = new System.Drawing.Point(89, 89);
-            this.nudPitchAFR.Maximum = new decimal(new int[] {
-            125,
+            this.nudHRI.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.nudHRI.Location = new System.Drawing.Point(70, 52);
+            this.nudHRI.Maximum = new decimal(new int[] {
+            255,
             0,
             0,
             0});
-            this.nudPitchAFR.Minimum = new decimal(new int[] {
-            125,
-            0,
-            0,
-            -2147483648});
-            this.nudPitchAFR.Name = "nudPitchAFR";
-            this.nudPitchAFR.Size = new System.Drawing.Size(63, 20);
-            this.nudPitchAFR.TabIndex = 94;
-            this.nudPitchAFR.ValueChanged += new System.EventHandler(this.parameterUpdated);
+            this.nudHRI.Name = "nudHRI";
+            this.nudHRI.Size = new System.Drawing.Size(63, 20);
+            this.nudHRI.TabIndex = 15;
+            this.nudHRI.ValueChanged += new System.EventHandler(this.parameterUpdated);
             // 
-            // label10
+            // nudS2RI
             // 
-            this.label10.AutoSize = true;
-            this.label10.Location = new System.Drawing.Point(6, 91);
-            this.label10.Name = "label10";
-            this.label10.Size = new System.Drawing.Size(55, 13);
-            this.label10.TabIndex = 95;
-            this.label10.Text = "Pitch AFR";
-            // 
-            // nudCollectiveAFR
-            // 
-            this.nudCollectiveAFR.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.nudCollectiveAFR.Location = new System.Drawing.Point(89, 115);
-            this.nudCollectiveAFR.Maximum = new decimal(new int[] {
-            125,
+            this.nudS2RI.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.nudS2RI.Location = new System.Drawing.Point(70, 26);
+            this.nudS2RI.Maximum = new decimal(new int[] {
+            255,
             0,
             0,
             0});
-            this.nudCollectiveAFR.Minimum = new decimal(new int[] {
-            125,
-            0,
-            0,
-            -2147483648});
-            this.nudCollectiveAFR.Name = "nudCollectiveAFR";
-            this.nudCollectiveAFR.Size = new System.Drawing.Size(63, 20);
-            this.nudCollectiveAFR.TabIndex = 96;
-            this.nudCollectiveAFR.ValueChanged += new System.EventHandler(this.parameterUpdated);
+            this.nudS2RI.Name = "nudS2RI";
+            this.nudS2RI.Size = new System.Drawing.Size(63, 20);
+            this.nudS2RI.TabIndex = 13;
+            this.nudS2RI.ValueChanged += new System.EventHandler(this.parameterUpdated);
             // 
-            // label29
+            // nudS1RI
             // 
-            this.label29.AutoSize = true;
-            this.label29.Location = new System.Drawing.Point(6, 117);
-            this.label29.Name = "label29";
-            this.label29.Size = new System.Drawing.Size(77, 13);
-            this.label29.TabIndex = 97;
-            this.label29.Text = "Collective AFR";
-            // 
-            // nudSwashplatePhasing
-            // 
-            this.nudSwashplatePhasing.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.nudSwashplatePhasing.Location = new System.Drawing.Point(89, 254);
-            this.nudSwashplatePhasing.Maximum = new decimal(new int[] {
-            45,
+            this.nudS1RI.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.nudS1RI.Location = new System.Drawing.Point(70, 0);
+            this.nudS1RI.Maximum = new decimal(new int[] {
+            255,
             0,
             0,
             0});
-            this.nudSwashplatePhasing.Minimum = new decimal(new int[] {
-            45,
+            this.nudS1RI.Name = "nudS1RI";
+            this.nudS1RI.Size = new System.Drawing.Size(63, 20);
+            this.nudS1RI.TabIndex = 12;
+            this.nudS1RI.ValueChanged += new System.EventHandler(this.parameterUpdated);
+            // 
+            // nudHRP
+            // 
+            this.nudHRP.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.nudHRP.Location = new System.Drawing.Point(0, 52);
+            this.nudHRP.Maximum = new decimal(new int[] {
+            255,
             0,
             0,
-            -2147483648});
-            this.nudSwashplatePhasing.Name = "nudSwashplatePhasing";
-            this.nudSwashplatePhasing.Size = new System.Drawing.Size(63, 20);
-            this.nudSwashplatePhasing.TabIndex = 100;
-            this.nudSwashplatePhasing.ValueChanged += new System.EventHandler(this.parameterUpdated);
+            0});
+            this.nudHRP.Name = "nudHRP";
+            this.nudHRP.Size = new System.Drawing.Size(63, 20);
+            this.nudHRP.TabIndex = 9;
+            this.nudHRP.ValueChanged += new System.EventHandler(this.parameterUpdated);
             // 
-            // label40
+            // nudYawDegs
             // 
-            this.label40.AutoSize = true;
-            this.label40.Location = new System.Drawing.Point(6, 230);
-            this.label40.Name = "label40";
-            this.label40.Size = new System.Drawing.Size(38, 13);
-            this.label40.TabIndex = 103;
-            this.label40.Text = "Decay";
+            this.nudYawDegs.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.nudYawDegs.Location = new System.Drawing.Point(801, 114);
+            this.nudYawDegs.Maximum = new decimal(new int[] {
+            2000,
+            0,
+            0,
+            0});
+            this.nudYawDegs.Minimum = new decimal(new int[] {
+            10,
+            0,
+            0,
+            0});
+            this.nudYawDegs.Name = "nudYawDegs";
+            this.nudYawDegs.Size = new System.Drawing.Size(63, 20);
+            this.nudYawDegs.TabIndex = 64;
+            this.nudYawDegs.Value = new decimal(new int[] {
+            10,
+            0,
+            0,
+            0});
+            this.nudYawDegs.ValueChanged += new System.EventHandler(this.parameterUpdated);
             // 
-            // label1
+            // label48
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(6, 256);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(45, 13);
-            this.label1.TabIndex = 101;
-            this.label1.Text = "Phasing";
+            this.label48.AutoSize = true;
+            this.label48.Font = new System.Drawing.Font("Microsoft Sans Serif", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label48.Location = new System.Drawing.Point(530, 327);
+            this.label48.Name = "label48";
+            this.label48.Size = new System.Drawing.Size(62, 24);
+            this.label48.TabIndex = 134;
+            this.label48.Text = "Panic";
             // 
-            // nudSwashplateDecay
+            // panel13
             // 
-            this.nudSwashplateDecay.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.nudSwashplateDecay.Location = new System.Drawing.Point(89, 228);
-            this.nudSwashplateDecay.Name = "nudSwashplateDecay";
-            this.nudSwashplateDecay.Size = new System.Drawing.Size(63, 20);
-            this.nudSwashplateDecay.TabIndex = 102;
-            this.nudSwashplateDecay.ValueChanged += new System.EventHandler(this.parameterUpdated);
+            this.panel13.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel13.Location = new System.Drawing.Point(522, 354);
+            this.panel13.Name = "panel13";
+            this.panel13.Size = new System.Drawing.Size(149, 1);
+            this.panel13.TabIndex = 133;
             // 
-            // panel4
+            // label89
             // 
-            this.panel4.BackColor = System.Drawing.Color.Transparent;
-            this.panel4.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("panel4.BackgroundImage")));
-            this.panel4.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-            this.panel4.Controls.Add(this.bSwashplate);
-            this.panel4.Controls.Add(this.bChangeSwashplateType);
-            this.panel4.Location = new System.Drawing.Point(354, 0);
-            this.panel4.Name = "panel4";
-            this.panel4.Size = new System.Drawing.Size(194, 378);
-            this.panel4.TabIndex = 77;
+            this.label89.AutoSize = true;
+            this.label89.Font = new System.Drawing.Font("Microsoft Sans Serif", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label89.Location = new System.Drawing.Point(530, 146);
+            this.label89.Name = "label89";
+            this.label89.Size = new System.Drawing.Size(81, 24);
+            this.label89.TabIndex = 132;
+            this.label89.Text = "Stability";
             // 
-            // bSwashplate
+            // panel11
             // 
-            this.bSwashplate.BackColor = System.Drawing.Color.Transparent;
-            this.bSwashplate.FlatAppearance.BorderSize = 0;
-            this.bSwashplate.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-            this.bSwashplate.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
-            this.bSwashplate.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.bSwashplate.ImageIndex = 0;
-            this.bSwashplate.ImageList = this.iSwashplate;
-            this.bSwashplate.Location = new System.Drawing.Point(39, 113);
-            this.bSwashplate.Name = "bSwashplate";
-            this.bSwashplate.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.bSwashplate.Size = new System.Drawing.Size(112, 112);
-            this.bSwashplate.TabIndex = 78;
-            this.bSwashplate.UseVisualStyleBackColor = false;
+            this.panel11.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel11.Location = new System.Drawing.Point(522, 173);
+            this.panel11.Name = "panel11";
+            this.panel11.Size = new System.Drawing.Size(149, 1);
+            this.panel11.TabIndex = 131;
             // 
-            // bChangeSwashplateType
+            // nudPanicYaw
             // 
-            this.bChangeSwashplateType.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.bChangeSwashplateType.FlatAppearance.BorderSize = 0;
-            this.bChangeSwashplateType.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.bChangeSwashplateType.Location = new System.Drawing.Point(66, 55);
-            this.bChangeSwashplateType.Name = "bChangeSwashplateType";
-            this.bChangeSwashplateType.Size = new System.Drawing.Size(63, 21);
-            this.bChangeSwashplateType.TabIndex = 99;
-            this.bChangeSwashplateType.Text = "Change Swashplate Type";
-            this.bChangeSwashplateType.UseVisualStyleBackColor = false;
-            this.bChangeSwashplateType.Visible = false;
-            this.bChangeSwashplateType.Click += new System.EventHandler(this.bChangeSwashplate_Click);
+            this.nudPanicYaw.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.nudPanicYaw.Location = new System.Drawing.Point(596, 395);
+            this.nudPanicYaw.Minimum = new decimal(new int[] {
+            35,
+            0,
+            0,
+            0});
+            this.nudPanicYaw.Name = "nudPanicYaw";
+            this.nudPanicYaw.Size = new System.Drawing.Size(63, 20);
+            this.nudPanicYaw.TabIndex = 129;
+            this.nudPanicYaw.Value = new decimal(new int[] {
+            35,
+            0,
+            0,
+            0});
+            this.nudPanicYaw.ValueChanged += new System.EventHandler(this.parameterUpdated);
             // 
-            // tpTailrotor
+            // label28
             // 
-            this.tpTailrotor.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.tpTailrotor.Controls.Add(this.panel12);
-            this.tpTailrotor.Controls.Add(this.pTailrotorServoSubtrimReverse);
-            this.tpTailrotor.Controls.Add(this.panel9);
-            this.tpTailrotor.Controls.Add(this.label71);
-            this.tpTailrotor.Controls.Add(this.nudAdvanceRight);
-            this.tpTailrotor.Controls.Add(this.label69);
-            this.tpTailrotor.Controls.Add(this.nudAdvanceLeft);
-            this.tpTailrotor.Controls.Add(this.label61);
-            this.tpTailrotor.Controls.Add(this.nudCollectivePrecomp);
-            this.tpTailrotor.Controls.Add(this.label62);
-            this.tpTailrotor.Controls.Add(this.nudCyclicPrecomp);
-            this.tpTailrotor.Controls.Add(this.label54);
-            this.tpTailrotor.Controls.Add(this.label51);
-            this.tpTailrotor.Controls.Add(this.nudServoTailrotorEPARight);
-            this.tpTailrotor.Controls.Add(this.label50);
-            this.tpTailrotor.Controls.Add(this.label49);
-            this.tpTailrotor.Controls.Add(this.nudServoTailrotorEPALeft);
-            this.tpTailrotor.Location = new System.Drawing.Point(23, 4);
-            this.tpTailrotor.Name = "tpTailrotor";
-            this.tpTailrotor.Size = new System.Drawing.Size(926, 404);
-            this.tpTailrotor.TabIndex = 3;
-            this.tpTailrotor.Text = "Tailrotor";
+            this.label28.AutoSize = true;
+            this.label28.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label28.Location = new System.Drawing.Point(538, 397);
+            this.label28.Name = "label28";
+            this.label28.Size = new System.Drawing.Size(54, 13);
+            this.label28.TabIndex = 130;
+            this.label28.Text = "Yaw Rate";
             // 
-            // panel12
+            // nudPanicEnvelope
             // 
-            this.panel12.Controls.Add(this.pTailrotorServoFrequency);
-            this.panel12.Controls.Add(this.cbTRFrequency);
-            this.panel12.Location = new System.Drawing.Point(145, 186);
-            this.panel12.Name = "panel12";
-            this.panel12.Size = new System.Drawing.Size(134, 49);
-            this.panel12.TabIndex = 142;
+            this.nudPanicEnvelope.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.nudPanicEnvelope.Location = new System.Drawing.Point(596, 369);
+            this.nudPanicEnvelope.Maximum = new decimal(new int[] {
+            90,
+            0,
+            0,
+            0});
+            this.nudPanicEnvelope.Minimum = new decimal(new int[] {
+            15,
+            0,
+            0,
+            0});
+            this.nudPanicEnvelope.Name = "nudPanicEnvelope";
+            this.nudPanicEnvelope.Size = new System.Drawing.Size(63, 20);
+            this.nudPanicEnvelope.TabIndex = 125;
+            this.nudPanicEnvelope.Value = new decimal(new int[] {
+            15,
+            0,
+            0,
+            0});
+            this.nudPanicEnvelope.ValueChanged += new System.EventHandler(this.parameterUpdated);
             // 
-            // pTailrotorServoFrequency
+            // label43
             // 
-            this.pTailrotorServoFrequency.AutoSize = true;
-            this.pTailrotorServoFrequency.Location = new System.Drawing.Point(3, 5);
-            this.pTailrotorServoFrequency.Name = "pTailrotorServoFrequency";
-            this.pTailrotorServoFrequency.Size = new System.Drawing.Size(88, 13);
-            this.pTailrotorServoFrequency.TabIndex = 140;
-            this.pTailrotorServoFrequency.Text = "Servo Frequency";
+            this.label43.AutoSize = true;
+            this.label43.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label43.Location = new System.Drawing.Point(538, 371);
+            this.label43.Name = "label43";
+            this.label43.Size = new System.Drawing.Size(52, 13);
+            this.label43.TabIndex = 126;
+            this.label43.Text = "Envelope";
             // 
-            // cbTRFrequency
+            // nudDynamicCollective
             // 
-            this.cbTRFrequency.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.cbTRFrequency.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.cbTRFrequency.FormattingEnabled = true;
-            this.cbTRFrequency.Items.AddRange(new object[] {
-            "Disabled",
-            "70 Hz",
-            "90 Hz",
-            "200 Hz",
-            "333 Hz",
-            "490 Hz",
-            "540 Hz (760us)"});
-            this.cbTRFrequency.Location = new System.Drawing.Point(6, 20);
-            this.cbTRFrequency.Name = "cbTRFrequency";
-            this.cbTRFrequency.Size = new System.Drawing.Size(101, 21);
-            this.cbTRFrequency.TabIndex = 132;
-            this.cbTRFrequency.SelectedIndexChanged += new System.EventHandler(this.parameterUpdated);
+            this.nudDynamicCollective.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.nudDynamicCollective.Location = new System.Drawing.Point(268, 47);
+            this.nudDynamicCollective.Name = "nudDynamicCollective";
+            this.nudDynamicCollective.Size = new System.Drawing.Size(63, 20);
+            this.nudDynamicCollective.TabIndex = 124;
+            this.nudDynamicCollective.Visible = false;
             // 
-            // pTailrotorServoSubtrimReverse
+            // label42
             // 
-            this.pTailrotorServoSubtrimReverse.Controls.Add(this.nudServoTailrotorSubtrim);
-            this.pTailrotorServoSubtrimReverse.Controls.Add(this.label47);
-            this.pTailrotorServoSubtrimReverse.Controls.Add(this.label46);
-            this.pTailrotorServoSubtrimReverse.Controls.Add(this.cbServoTailrotorRev);
-            this.pTailrotorServoSubtrimReverse.Location = new System.Drawing.Point(12, 188);
-            this.pTailrotorServoSubtrimReverse.Name = "pTailrotorServoSubtrimReverse";
-            this.pTailrotorServoSubtrimReverse.Size = new System.Drawing.Size(127, 47);
-            this.pTailrotorServoSubtrimReverse.TabIndex = 140;
+            this.label42.AutoSize = true;
+            this.label42.Location = new System.Drawing.Point(167, 49);
+            this.label42.Name = "label42";
+            this.label42.Size = new System.Drawing.Size(97, 13);
+            this.label42.TabIndex = 123;
+            this.label42.Text = "Dynamic Collective";
+            this.label42.Visible = false;
             // 
-            // nudServoTailrotorSubtrim
+            // bSetupTailrotor
             // 
-            this.nudServoTailrotorSubtrim.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.nudServoTailrotorSubtrim.Location = new System.Drawing.Point(6, 19);
-            this.nudServoTailrotorSubtrim.Minimum = new decimal(new int[] {
+            this.bSetupTailrotor.BackColor = System.Drawing.SystemColors.ControlLight;
+            this.bSetupTailrotor.FlatAppearance.BorderSize = 0;
+            this.bSetupTailrotor.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.bSetupTailrotor.Location = new System.Drawing.Point(886, 16);
+            this.bSetupTailrotor.Name = "bSetupTailrotor";
+            this.bSetupTailrotor.Size = new System.Drawing.Size(62, 21);
+            this.bSetupTailrotor.TabIndex = 121;
+            this.bSetupTailrotor.Text = "Setup";
+            this.bSetupTailrotor.UseVisualStyleBackColor = false;
+            this.bSetupTailrotor.Click += new System.EventHandler(this.bSetupTailrotor_Click);
+            // 
+            // bSetupSwashplate
+            // 
+            this.bSetupSwashplate.BackColor = System.Drawing.SystemColors.ControlLight;
+            this.bSetupSwashplate.FlatAppearance.BorderSize = 0;
+            this.bSetupSwashplate.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.bSetupSwashplate.Location = new System.Drawing.Point(453, 16);
+            this.bSetupSwashplate.Name = "bSetupSwashplate";
+            this.bSetupSwashplate.Size = new System.Drawing.Size(62, 21);
+            this.bSetupSwashplate.TabIndex = 120;
+            this.bSetupSwashplate.Text = "Setup";
+            this.bSetupSwashplate.UseVisualStyleBackColor = false;
+            this.bSetupSwashplate.Click += new System.EventHandler(this.bSetupSwashplate_Click);
+            // 
+            // pGovernor
+            // 
+            this.pGovernor.Controls.Add(this.label97);
+            this.pGovernor.Controls.Add(this.label96);
+            this.pGovernor.Controls.Add(this.label95);
+            this.pGovernor.Controls.Add(this.nudGovernorCyclicPrecomp);
+            this.pGovernor.Controls.Add(this.nudGovernorTailrotorPrecomp);
+            this.pGovernor.Controls.Add(this.bConfigureGovernor);
+            this.pGovernor.Controls.Add(this.label87);
+            this.pGovernor.Controls.Add(this.nudGovP);
+            this.pGovernor.Controls.Add(this.label83);
+            this.pGovernor.Controls.Add(this.nudGovD);
+            this.pGovernor.Controls.Add(this.label84);
+            this.pGovernor.Controls.Add(this.label85);
+            this.pGovernor.Controls.Add(this.nudGovI);
+            this.pGovernor.Controls.Add(this.label72);
+            this.pGovernor.Controls.Add(this.label77);
+            this.pGovernor.Controls.Add(this.panel10);
+            this.pGovernor.Controls.Add(this.pGovernorHeadspeedFM);
+            this.pGovernor.Controls.Add(this.label76);
+            this.pGovernor.Controls.Add(this.nudNormalRPM);
+            this.pGovernor.Enabled = false;
+            this.pGovernor.Location = new System.Drawing.Point(0, 297);
+            this.pGovernor.Name = "pGovernor";
+            this.pGovernor.Size = new System.Drawing.Size(521, 132);
+            this.pGovernor.TabIndex = 112;
+            // 
+            // label97
+            // 
+            this.label97.AutoSize = true;
+            this.label97.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label97.Location = new System.Drawing.Point(303, 87);
+            this.label97.Name = "label97";
+            this.label97.Size = new System.Drawing.Size(62, 13);
+            this.label97.TabIndex = 124;
+            this.label97.Text = "Swashplate";
+            // 
+            // label96
+            // 
+            this.label96.AutoSize = true;
+            this.label96.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label96.Location = new System.Drawing.Point(374, 87);
+            this.label96.Name = "label96";
+            this.label96.Size = new System.Drawing.Size(45, 13);
+            this.label96.TabIndex = 123;
+            this.label96.Text = "Tailrotor";
+            // 
+            // label95
+            // 
+            this.label95.AutoSize = true;
+            this.label95.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label95.Location = new System.Drawing.Point(208, 107);
+            this.label95.Name = "label95";
+            this.label95.Size = new System.Drawing.Size(92, 13);
+            this.label95.TabIndex = 122;
+            this.label95.Text = " Precompensation";
+            // 
+            // nudGovernorCyclicPrecomp
+            // 
+            this.nudGovernorCyclicPrecomp.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.nudGovernorCyclicPrecomp.Location = new System.Drawing.Point(306, 105);
+            this.nudGovernorCyclicPrecomp.Name = "nudGovernorCyclicPrecomp";
+            this.nudGovernorCyclicPrecomp.Size = new System.Drawing.Size(63, 20);
+            this.nudGovernorCyclicPrecomp.TabIndex = 120;
+            this.nudGovernorCyclicPrecomp.ValueChanged += new System.EventHandler(this.parameterUpdated);
+            // 
+            // nudGovernorTailrotorPrecomp
+            // 
+            this.nudGovernorTailrotorPrecomp.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.nudGovernorTailrotorPrecomp.Location = new System.Drawing.Point(377, 105);
+            this.nudGovernorTailrotorPrecomp.Minimum = new decimal(new int[] {
             100,
             0,
             0,
             -2147483648});
-            this.nudServoTailrotorSubtrim.Name = "nudServoTailrotorSubtrim";
-            this.nudServoTailrotorSubtrim.Size = new System.Drawing.Size(51, 20);
-            this.nudServoTailrotorSubtrim.TabIndex = 109;
-            this.nudServoTailrotorSubtrim.ValueChanged += new System.EventHandler(this.parameterUpdated);
+            this.nudGovernorTailrotorPrecomp.Name = "nudGovernorTailrotorPrecomp";
+            this.nudGovernorTailrotorPrecomp.Size = new System.Drawing.Size(63, 20);
+            this.nudGovernorTailrotorPrecomp.TabIndex = 121;
+            this.nudGovernorTailrotorPrecomp.ValueChanged += new System.EventHandler(this.parameterUpdated);
             // 
-            // label47
+            // bConfigureGovernor
             // 
-            this.label47.AutoSize = true;
-            this.label47.Location = new System.Drawing.Point(3, 3);
-            this.label47.Name = "label47";
-            this.label47.Size = new System.Drawing.Size(42, 13);
-            this.label47.TabIndex = 111;
-            this.label47.Text = "Subtrim";
+            this.bConfigureGovernor.BackColor = System.Drawing.SystemColors.ControlLight;
+            this.bConfigureGovernor.FlatAppearance.BorderSize = 0;
+            this.bConfigureGovernor.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.bConfigureGovernor.Location = new System.Drawing.Point(456, 4);
+            this.bConfigureGovernor.Name = "bConfigureGovernor";
+            this.bConfigureGovernor.Size = new System.Drawing.Size(62, 21);
+            this.bConfigureGovernor.TabIndex = 119;
+            this.bConfigureGovernor.Text = "Setup";
+            this.bConfigureGovernor.UseVisualStyleBackColor = false;
+            this.bConfigureGovernor.Click += new System.EventHandler(this.bConfigureGovernor_Click);
             // 
-            // label46
+            // label87
             // 
-            this.label46.AutoSize = true;
-            this.label46.Location = new System.Drawing.Point(60, 3);
-            this.label46.Name = "label46";
-            this.label46.Size = new System.Drawing.Size(47, 13);
-            this.label46.TabIndex = 112;
-            this.label46.Text = "Reverse";
+            this.label87.AutoSize = true;
+            this.label87.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label87.Location = new System.Drawing.Point(237, 58);
+            this.label87.Name = "label87";
+            this.label87.Size = new System.Drawing.Size(34, 13);
+            this.label87.TabIndex = 118;
+            this.label87.Text = "Gains";
             // 
-            // cbServoTailrotorRev
+            // nudGovP
             // 
-            this.cbServoTailrotorRev.AutoSize = true;
-            this.cbServoTailrotorRev.Location = new System.Drawing.Point(74, 21);
-            this.cbServoTailrotorRev.Name = "cbServoTailrotorRev";
-            this.cbServoTailrotorRev.Size = new System.Drawing.Size(15, 14);
-            this.cbServoTailrotorRev.TabIndex = 113;
-            this.cbServoTailrotorRev.UseVisualStyleBackColor = true;
-            this.cbServoTailrotorRev.Visible = false;
-            this.cbServoTailrotorRev.Click += new System.EventHandler(this.cbServoTailrotorRev_Click);
-            // 
-            // panel9
-            // 
-            this.panel9.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.panel9.Controls.Add(this.label70);
-            this.panel9.Location = new System.Drawing.Point(170, 303);
-            this.panel9.Name = "panel9";
-            this.panel9.Size = new System.Drawing.Size(408, 46);
-            this.panel9.TabIndex = 130;
-            // 
-            // label70
-            // 
-            this.label70.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label70.ForeColor = System.Drawing.Color.Red;
-            this.label70.Location = new System.Drawing.Point(3, 1);
-            this.label70.Name = "label70";
-            this.label70.Size = new System.Drawing.Size(404, 44);
-            this.label70.TabIndex = 0;
-            this.label70.Text = "/!\\ Warning - Only recomended in the case of extreme mechanical limitations. Opti" +
-    "mize tail gains and tail authority befure considering the use of the pre-comps.";
-            this.label70.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // label71
-            // 
-            this.label71.AutoSize = true;
-            this.label71.Location = new System.Drawing.Point(6, 383);
-            this.label71.Name = "label71";
-            this.label71.Size = new System.Drawing.Size(78, 13);
-            this.label71.TabIndex = 129;
-            this.label71.Text = "Advance Right";
-            // 
-            // nudAdvanceRight
-            // 
-            this.nudAdvanceRight.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.nudAdvanceRight.Location = new System.Drawing.Point(110, 381);
-            this.nudAdvanceRight.Maximum = new decimal(new int[] {
-            45,
+            this.nudGovP.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.nudGovP.Location = new System.Drawing.Point(306, 56);
+            this.nudGovP.Maximum = new decimal(new int[] {
+            255,
             0,
             0,
             0});
-            this.nudAdvanceRight.Minimum = new decimal(new int[] {
-            45,
-            0,
-            0,
-            -2147483648});
-            this.nudAdvanceRight.Name = "nudAdvanceRight";
-            this.nudAdvanceRight.Size = new System.Drawing.Size(51, 20);
-            this.nudAdvanceRight.TabIndex = 128;
-            this.nudAdvanceRight.ValueChanged += new System.EventHandler(this.parameterUpdated);
+            this.nudGovP.Name = "nudGovP";
+            this.nudGovP.Size = new System.Drawing.Size(63, 20);
+            this.nudGovP.TabIndex = 112;
+            this.nudGovP.ValueChanged += new System.EventHandler(this.parameterUpdated);
             // 
-            // label69
+            // label83
             // 
-            this.label69.AutoSize = true;
-            this.label69.Location = new System.Drawing.Point(6, 357);
-            this.label69.Name = "label69";
-            this.label69.Size = new System.Drawing.Size(71, 13);
-            this.label69.TabIndex = 126;
-            this.label69.Text = "Advance Left";
+            this.label83.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label83.Location = new System.Drawing.Point(445, 41);
+            this.label83.Name = "label83";
+            this.label83.Size = new System.Drawing.Size(69, 13);
+            this.label83.TabIndex = 117;
+            this.label83.Text = "Derivative";
+            this.label83.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             // 
-            // nudAdvanceLeft
+            // nudGovD
             // 
-            this.nudAdvanceLeft.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.nudAdvanceLeft.Location = new System.Drawing.Point(110, 355);
-            this.nudAdvanceLeft.Maximum = new decimal(new int[] {
-            45,
+            this.nudGovD.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.nudGovD.Location = new System.Drawing.Point(448, 56);
+            this.nudGovD.Maximum = new decimal(new int[] {
+            255,
             0,
             0,
             0});
-            this.nudAdvanceLeft.Minimum = new decimal(new int[] {
-            45,
-            0,
-            0,
-            -2147483648});
-            this.nudAdvanceLeft.Name = "nudAdvanceLeft";
-            this.nudAdvanceLeft.Size = new System.Drawing.Size(51, 20);
-            this.nudAdvanceLeft.TabIndex = 125;
-            this.nudAdvanceLeft.ValueChanged += new System.EventHandler(this.parameterUpdated);
+            this.nudGovD.Name = "nudGovD";
+            this.nudGovD.Size = new System.Drawing.Size(63, 20);
+            this.nudGovD.TabIndex = 116;
+            this.nudGovD.ValueChanged += new System.EventHandler(this.parameterUpdated);
             // 
-            // label61
+            // label84
             // 
-            this.label61.AutoSize = true;
-            this.label61.Location = new System.Drawing.Point(6, 331);
-            this.label61.Name = "label61";
-            this.label61.Size = new System.Drawing.Size(98, 13);
-            this.label61.TabIndex = 124;
-            this.label61.Text = "Collective Precomp";
+            this.label84.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label84.Location = new System.Drawing.Point(374, 41);
+            this.label84.Name = "label84";
+            this.label84.Size = new System.Drawing.Size(63, 13);
+            this.label84.TabIndex = 115;
+            this.label84.Text = "Integral";
+            this.label84.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             // 
-            // nudCollectivePrecomp
+            // label85
             // 
-            this.nudCollectivePrecomp.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.nudCollectivePrecomp.Location = new System.Drawing.Point(110, 329);
-            this.nudCollectivePrecomp.Minimum = new decimal(new int[] {
-            100,
-            0,
-            0,
-            -2147483648});
-            this.nudCollectivePrecomp.Name = "nudCollectivePrecomp";
-            this.nudCollectivePrecomp.Size = new System.Drawing.Size(51, 20);
-            this.nudCollectivePrecomp.TabIndex = 123;
-            this.nudCollectivePrecomp.ValueChanged += new System.EventHandler(this.parameterUpdated);
+            this.label85.AutoSize = true;
+            this.label85.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label85.Location = new System.Drawing.Point(303, 41);
+            this.label85.Name = "label85";
+            this.label85.Size = new System.Drawing.Size(63, 13);
+            this.label85.TabIndex = 113;
+            this.label85.Text = "Proportional";
             // 
-            // label62
+            // nudGovI
             // 
-            this.label62.AutoSize = true;
-            this.label62.Location = new System.Drawing.Point(6, 305);
-            this.label62.Name = "label62";
-            this.label62.Size = new System.Drawing.Size(80, 13);
-            this.label62.TabIndex = 122;
-            this.label62.Text = "Cyclic Precomp";
-            // 
-            // nudCyclicPrecomp
-            // 
-            this.nudCyclicPrecomp.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.nudCyclicPrecomp.Location = new System.Drawing.Point(110, 303);
-            this.nudCyclicPrecomp.Minimum = new decimal(new int[] {
-            100,
-            0,
-            0,
-            -2147483648});
-            this.nudCyclicPrecomp.Name = "nudCyclicPrecomp";
-            this.nudCyclicPrecomp.Size = new System.Drawing.Size(51, 20);
-            this.nudCyclicPrecomp.TabIndex = 120;
-            this.nudCyclicPrecomp.ValueChanged += new System.EventHandler(this.parameterUpdated);
-            // 
-            // label54
-            // 
-            this.label54.AutoSize = true;
-            this.label54.Font = new System.Drawing.Font("Microsoft Sans Serif", 14F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label54.Location = new System.Drawing.Point(8, 7);
-            this.label54.Name = "label54";
-            this.label54.Size = new System.Drawing.Size(87, 24);
-            this.label54.TabIndex = 119;
-            this.label54.Text = "Tailrotor";
-            // 
-            // label51
-            // 
-            this.label51.AutoSize = true;
-            this.label51.Location = new System.Drawing.Point(9, 116);
-            this.label51.Name = "label51";
-            this.label51.Size = new System.Drawing.Size(32, 13);
-            this.label51.TabIndex = 118;
-            this.label51.Text = "Right";
-            // 
-            // nudServoTailrotorEPARight
-            // 
-            this.nudServoTailrotorEPARight.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.nudServoTailrotorEPARight.Location = new System.Drawing.Point(60, 114);
-            this.nudServoTailrotorEPARight.Maximum = new decimal(new int[] {
-            120,
+            this.nudGovI.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.nudGovI.Location = new System.Drawing.Point(377, 56);
+            this.nudGovI.Maximum = new decimal(new int[] {
+            255,
             0,
             0,
             0});
-            this.nudServoTailrotorEPARight.Minimum = new decimal(new int[] {
-            5,
-            0,
-            0,
-            0});
-            this.nudServoTailrotorEPARight.Name = "nudServoTailrotorEPARight";
-            this.nudServoTailrotorEPARight.Size = new System.Drawing.Size(51, 20);
-            this.nudServoTailrotorEPARight.TabIndex = 117;
-            this.nudServoTailrotorEPARight.Value = new decimal(new int[] {
-            100,
-            0,
-            0,
-            0});
-            this.nudServoTailrotorEPARight.ValueChanged += new System.EventHandler(this.parameterUpdated);
-            // 
-            // label50
-            // 
-            this.label50.AutoSize = true;
-            this.label50.Location = new System.Drawing.Point(9, 90);
-            this.label50.Name = "label50";
-            this.label50.Size = new System.Drawing.Size(25, 13);
-            this.label50.TabIndex = 116;
-            this.label50.Text = "Left";
-            // 
-            // label49
-            // 
-            this.label49.AutoSize = true;
-            this.label49.Location = new System.Drawing.Point(57, 72);
-            this.label49.Name = "label49";
-            this.label49.Size = new System.Drawing.Size(49, 13);
-            this.label49.TabIndex = 115;
-            this.label49.Text = "Endpoint";
-            // 
-            // nudServoTailrotorEPALeft
-            // 
-            this.nudServoTailrotorEPALeft.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.nudServoTailrotorEPALeft.Location = new System.Drawing.Point(60, 88);
-            this.nudServoTailrotorEPALeft.Maximum = new decimal(new int[] {
-            120,
-            0,
-            0,
-            0});
-            this.nudServoTailrotorEPALeft.Minimum = new decimal(new int[] {
-            5,
-            0,
-            0,
-            0});
-            this.nudServoTailrotorEPALeft.Name = "nudServoTailrotorEPALeft";
-            this.nudServoTailrotorEPALeft.Size = new System.Drawing.Size(51, 20);
-            this.nudServoTailrotorEPALeft.TabIndex = 114;
-            this.nudServoTailrotorEPALeft.Value = new decimal(new int[] {
-            100,
-            0,
-            0,
-            0});
-            this.nudServoTailrotorEPALeft.ValueChanged += new System.EventHandler(this.parameterUpdated);
-            // 
-            // tpSensor
-            // 
-            this.tpSensor.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.tpSensor.Controls.Add(this.tbAdvanced);
-            this.tpSensor.Controls.Add(this.pRPY);
-            this.tpSensor.Controls.Add(this.label55);
-            this.tpSensor.Controls.Add(this.panel3);
-            this.tpSensor.Controls.Add(this.bSensorCalibration);
-            this.tpSensor.Location = new System.Drawing.Point(23, 4);
-            this.tpSensor.Name = "tpSensor";
-            this.tpSensor.Padding = new System.Windows.Forms.Padding(3);
-            this.tpSensor.Size = new System.Drawing.Size(926, 404);
-            this.tpSensor.TabIndex = 1;
-            this.tpSensor.Text = "Sensor";
-            // 
-            // tbAdvanced
-            // 
-            this.tbAdvanced.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.tbAdvanced.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.tbAdvanced.ForeColor = System.Drawing.SystemColors.ControlLight;
-            this.tbAdvanced.Location = new System.Drawing.Point(6, 378);
-            this.tbAdvanced.Name = "tbAdvanced";
-            this.tbAdvanced.Size = new System.Drawing.Size(51, 20);
-            this.tbAdvanced.TabIndex = 96;
-            this.tbAdvanced.UseSystemPasswordChar = true;
-            this.tbAdvanced.Visible = false;
-            this.tbAdvanced.WordWrap = false;
-            this.tbAdvanced.KeyUp += new System.Windows.Forms.KeyEventHandler(this.tbAdvanced_KeyUp);
-            // 
-            // pRPY
-            // 
-            this.pRPY.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.pRPY.Controls.Add(this.label86);
-            this.pRPY.Controls.Add(this.label57);
-            this.pRPY.Controls.Add(this.lTemperature);
-            this.pRPY.Controls.Add(this.label58);
-            this.pRPY.Controls.Add(this.label59);
-            this.pRPY.Controls.Add(this.lAccelZ);
-            this.pRPY.Controls.Add(this.lAccelY);
-            this.pRPY.Controls.Add(this.lAccelX);
-            this.pRPY.Controls.Add(this.lGyroYaw);
-            this.pRPY.Controls.Add(this.lRoll);
-            this.pRPY.Controls.Add(this.lGyroPitch);
-            this.pRPY.Controls.Add(this.lPitch);
-            this.pRPY.Controls.Add(this.lGyroRoll);
-            this.pRPY.Controls.Add(this.lYaw);
-            this.pRPY.Location = new System.Drawing.Point(621, 263);
-            this.pRPY.Name = "pRPY";
-            this.pRPY.Size = new System.Drawing.Size(305, 141);
-            this.pRPY.TabIndex = 77;
-            // 
-            // label86
-            // 
-            this.label86.AutoSize = true;
-            this.label86.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label86.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.label86.Location = new System.Drawing.Point(262, 91);
-            this.label86.Name = "label86";
-            this.label86.Size = new System.Drawing.Size(34, 13);
-            this.label86.TabIndex = 26;
-            this.label86.Text = "Temp";
-            // 
-            // label57
-            // 
-            this.label57.AutoSize = true;
-            this.label57.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label57.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.label57.Location = new System.Drawing.Point(9, 93);
-            this.label57.Name = "label57";
-            this.label57.Size = new System.Drawing.Size(43, 13);
-            this.label57.TabIndex = 21;
-            this.label57.Text = "Attitude";
-            // 
-            // lTemperature
-            // 
-            this.lTemperature.AutoSize = true;
-            this.lTemperature.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lTemperature.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.lTemperature.Location = new System.Drawing.Point(262, 105);
-            this.lTemperature.Name = "lTemperature";
-            this.lTemperature.Size = new System.Drawing.Size(14, 15);
-            this.lTemperature.TabIndex = 21;
-            this.lTemperature.Text = "0";
-            // 
-            // label58
-            // 
-            this.label58.AutoSize = true;
-            this.label58.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label58.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.label58.Location = new System.Drawing.Point(8, 120);
-            this.label58.Name = "label58";
-            this.label58.Size = new System.Drawing.Size(15, 13);
-            this.label58.TabIndex = 20;
-            this.label58.Text = "G";
-            // 
-            // label59
-            // 
-            this.label59.AutoSize = true;
-            this.label59.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label59.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.label59.Location = new System.Drawing.Point(8, 107);
-            this.label59.Name = "label59";
-            this.label59.Size = new System.Drawing.Size(39, 13);
-            this.label59.TabIndex = 19;
-            this.label59.Text = "Deg/S";
-            // 
-            // lAccelZ
-            // 
-            this.lAccelZ.AutoSize = true;
-            this.lAccelZ.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lAccelZ.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.lAccelZ.Location = new System.Drawing.Point(219, 120);
-            this.lAccelZ.Name = "lAccelZ";
-            this.lAccelZ.Size = new System.Drawing.Size(14, 15);
-            this.lAccelZ.TabIndex = 17;
-            this.lAccelZ.Text = "0";
-            // 
-            // lAccelY
-            // 
-            this.lAccelY.AutoSize = true;
-            this.lAccelY.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lAccelY.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.lAccelY.Location = new System.Drawing.Point(152, 120);
-            this.lAccelY.Name = "lAccelY";
-            this.lAccelY.Size = new System.Drawing.Size(14, 15);
-            this.lAccelY.TabIndex = 16;
-            this.lAccelY.Text = "0";
-            // 
-            // lAccelX
-            // 
-            this.lAccelX.AutoSize = true;
-            this.lAccelX.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lAccelX.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.lAccelX.Location = new System.Drawing.Point(76, 120);
-            this.lAccelX.Name = "lAccelX";
-            this.lAccelX.Size = new System.Drawing.Size(14, 15);
-            this.lAccelX.TabIndex = 15;
-            this.lAccelX.Text = "0";
-            // 
-            // lGyroYaw
-            // 
-            this.lGyroYaw.AutoSize = true;
-            this.lGyroYaw.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lGyroYaw.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.lGyroYaw.Location = new System.Drawing.Point(219, 105);
-            this.lGyroYaw.Name = "lGyroYaw";
-            this.lGyroYaw.Size = new System.Drawing.Size(14, 15);
-            this.lGyroYaw.TabIndex = 14;
-            this.lGyroYaw.Text = "0";
-            // 
-            // lRoll
-            // 
-            this.lRoll.AutoSize = true;
-            this.lRoll.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lRoll.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.lRoll.Location = new System.Drawing.Point(76, 90);
-            this.lRoll.Name = "lRoll";
-            this.lRoll.Size = new System.Drawing.Size(14, 15);
-            this.lRoll.TabIndex = 3;
-            this.lRoll.Text = "0";
-            // 
-            // lGyroPitch
-            // 
-            this.lGyroPitch.AutoSize = true;
-            this.lGyroPitch.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lGyroPitch.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.lGyroPitch.Location = new System.Drawing.Point(152, 105);
-            this.lGyroPitch.Name = "lGyroPitch";
-            this.lGyroPitch.Size = new System.Drawing.Size(14, 15);
-            this.lGyroPitch.TabIndex = 13;
-            this.lGyroPitch.Text = "0";
-            // 
-            // lPitch
-            // 
-            this.lPitch.AutoSize = true;
-            this.lPitch.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lPitch.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.lPitch.Location = new System.Drawing.Point(152, 90);
-            this.lPitch.Name = "lPitch";
-            this.lPitch.Size = new System.Drawing.Size(14, 15);
-            this.lPitch.TabIndex = 4;
-            this.lPitch.Text = "0";
-            // 
-            // lGyroRoll
-            // 
-            this.lGyroRoll.AutoSize = true;
-            this.lGyroRoll.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lGyroRoll.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.lGyroRoll.Location = new System.Drawing.Point(76, 105);
-            this.lGyroRoll.Name = "lGyroRoll";
-            this.lGyroRoll.Size = new System.Drawing.Size(14, 15);
-            this.lGyroRoll.TabIndex = 12;
-            this.lGyroRoll.Text = "0";
-            // 
-            // lYaw
-            // 
-            this.lYaw.AutoSize = true;
-            this.lYaw.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lYaw.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.lYaw.Location = new System.Drawing.Point(219, 90);
-            this.lYaw.Name = "lYaw";
-            this.lYaw.Size = new System.Drawing.Size(14, 15);
-            this.lYaw.TabIndex = 5;
-            this.lYaw.Text = "0";
-            // 
-            // label55
-            // 
-            this.label55.AutoSize = true;
-            this.label55.Font = new System.Drawing.Font("Microsoft Sans Serif", 14F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label55.Location = new System.Drawing.Point(3, 3);
-            this.label55.Name = "label55";
-            this.label55.Size = new System.Drawing.Size(76, 24);
-            this.label55.TabIndex = 94;
-            this.label55.Text = "Sensor";
-            // 
-            // panel3
-            // 
-            this.panel3.BackColor = System.Drawing.Color.Transparent;
-            this.panel3.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("panel3.BackgroundImage")));
-            this.panel3.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.panel3.Controls.Add(this.pSensorFiltering);
-            this.panel3.Controls.Add(this.bChangeSensorOrientation);
-            this.panel3.Controls.Add(this.lvSensorOrientation);
-            this.panel3.Controls.Add(this.bSensorOrientation);
-            this.panel3.Location = new System.Drawing.Point(3, 27);
-            this.panel3.Name = "panel3";
-            this.panel3.Size = new System.Drawing.Size(922, 345);
-            this.panel3.TabIndex = 64;
-            // 
-            // pSensorFiltering
-            // 
-            this.pSensorFiltering.Controls.Add(this.label63);
-            this.pSensorFiltering.Controls.Add(this.nudYawFilter);
-            this.pSensorFiltering.Controls.Add(this.label66);
-            this.pSensorFiltering.Controls.Add(this.label65);
-            this.pSensorFiltering.Controls.Add(this.nudXFilter);
-            this.pSensorFiltering.Controls.Add(this.lPitchFilter);
-            this.pSensorFiltering.Controls.Add(this.nudYFilter);
-            this.pSensorFiltering.Controls.Add(this.nudPitchFilter);
-            this.pSensorFiltering.Controls.Add(this.label67);
-            this.pSensorFiltering.Controls.Add(this.nudRollFilter);
-            this.pSensorFiltering.Controls.Add(this.nudZFilter);
-            this.pSensorFiltering.Controls.Add(this.lRollFilter);
-            this.pSensorFiltering.Controls.Add(this.label68);
-            this.pSensorFiltering.Location = new System.Drawing.Point(818, 30);
-            this.pSensorFiltering.Name = "pSensorFiltering";
-            this.pSensorFiltering.Size = new System.Drawing.Size(99, 181);
-            this.pSensorFiltering.TabIndex = 110;
-            this.pSensorFiltering.Visible = false;
-            // 
-            // label63
-            // 
-            this.label63.AutoSize = true;
-            this.label63.Location = new System.Drawing.Point(44, 7);
-            this.label63.Name = "label63";
-            this.label63.Size = new System.Drawing.Size(43, 13);
-            this.label63.TabIndex = 110;
-            this.label63.Text = "Filtering";
-            // 
-            // nudYawFilter
-            // 
-            this.nudYawFilter.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.nudYawFilter.Location = new System.Drawing.Point(44, 75);
-            this.nudYawFilter.Maximum = new decimal(new int[] {
-            48,
-            0,
-            0,
-            0});
-            this.nudYawFilter.Minimum = new decimal(new int[] {
-            1,
-            0,
-            0,
-            0});
-            this.nudYawFilter.Name = "nudYawFilter";
-            this.nudYawFilter.Size = new System.Drawing.Size(49, 20);
-            this.nudYawFilter.TabIndex = 102;
-            this.nudYawFilter.Value = new decimal(new int[] {
-            12,
-            0,
-            0,
-            0});
-            this.nudYawFilter.ValueChanged += new System.EventHandler(this.parameterUpdated);
-            // 
-            // label66
-            // 
-            this.label66.AutoSize = true;
-            this.label66.Location = new System.Drawing.Point(25, 103);
-            this.label66.Name = "label66";
-            this.label66.Size = new System.Drawing.Size(14, 13);
-            this.label66.TabIndex = 105;
-            this.label66.Text = "X";
-            // 
-            // label65
-            // 
-            this.label65.AutoSize = true;
-            this.label65.Location = new System.Drawing.Point(10, 77);
-            this.label65.Name = "label65";
-            this.label65.Size = new System.Drawing.Size(28, 13);
-            this.label65.TabIndex = 103;
-            this.label65.Text = "Yaw";
-            // 
-            // nudXFilter
-            // 
-            this.nudXFilter.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.nudXFilter.Location = new System.Drawing.Point(44, 101);
-            this.nudXFilter.Maximum = new decimal(new int[] {
-            48,
-            0,
-            0,
-            0});
-            this.nudXFilter.Minimum = new decimal(new int[] {
-            1,
-            0,
-            0,
-            0});
-            this.nudXFilter.Name = "nudXFilter";
-            this.nudXFilter.Size = new System.Drawing.Size(49, 20);
-            this.nudXFilter.TabIndex = 104;
-            this.nudXFilter.Value = new decimal(new int[] {
-            32,
-            0,
-            0,
-            0});
-            this.nudXFilter.ValueChanged += new System.EventHandler(this.parameterUpdated);
-            // 
-            // lPitchFilter
-            // 
-            this.lPitchFilter.AutoSize = true;
-            this.lPitchFilter.Location = new System.Drawing.Point(7, 51);
-            this.lPitchFilter.Name = "lPitchFilter";
-            this.lPitchFilter.Size = new System.Drawing.Size(31, 13);
-            this.lPitchFilter.TabIndex = 101;
-            this.lPitchFilter.Text = "Pitch";
-            // 
-            // nudYFilter
-            // 
-            this.nudYFilter.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.nudYFilter.Location = new System.Drawing.Point(44, 127);
-            this.nudYFilter.Maximum = new decimal(new int[] {
-            48,
-            0,
-            0,
-            0});
-            this.nudYFilter.Minimum = new decimal(new int[] {
-            1,
-            0,
-            0,
-            0});
-            this.nudYFilter.Name = "nudYFilter";
-            this.nudYFilter.Size = new System.Drawing.Size(49, 20);
-            this.nudYFilter.TabIndex = 106;
-            this.nudYFilter.Value = new decimal(new int[] {
-            32,
-            0,
-            0,
-            0});
-            this.nudYFilter.ValueChanged += new System.EventHandler(this.parameterUpdated);
-            // 
-            // nudPitchFilter
-            // 
-            this.nudPitchFilter.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.nudPitchFilter.Location = new System.Drawing.Point(44, 49);
-            this.nudPitchFilter.Maximum = new decimal(new int[] {
-            48,
-            0,
-            0,
-            0});
-            this.nudPitchFilter.Minimum = new decimal(new int[] {
-            1,
-            0,
-            0,
-            0});
-            this.nudPitchFilter.Name = "nudPitchFilter";
-            this.nudPitchFilter.Size = new System.Drawing.Size(49, 20);
-            this.nudPitchFilter.TabIndex = 100;
-            this.nudPitchFilter.Value = new decimal(new int[] {
-            8,
-            0,
-            0,
-            0});
-            this.nudPitchFilter.ValueChanged += new System.EventHandler(this.parameterUpdated);
-            // 
-            // label67
-            // 
-            this.label67.AutoSize = true;
-            this.label67.Location = new System.Drawing.Point(25, 129);
-            this.label67.Name = "label67";
-            this.label67.Size = new System.Drawing.Size(14, 13);
-            this.label67.TabIndex = 107;
-            this.label67.Text = "Y";
-            // 
-            // nudRollFilter
-            // 
-            this.nudRollFilter.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.nudRollFilter.Location = new System.Drawing.Point(44, 23);
-            this.nudRollFilter.Maximum = new decimal(new int[] {
-            48,
-            0,
-            0,
-            0});
-            this.nudRollFilter.Minimum = new decimal(new int[] {
-            1,
-            0,
-            0,
-            0});
-            this.nudRollFilter.Name = "nudRollFilter";
-            this.nudRollFilter.Size = new System.Drawing.Size(49, 20);
-            this.nudRollFilter.TabIndex = 98;
-            this.nudRollFilter.Value = new decimal(new int[] {
-            8,
-            0,
-            0,
-            0});
-            this.nudRollFilter.ValueChanged += new System.EventHandler(this.parameterUpdated);
-            // 
-            // nudZFilter
-            // 
-            this.nudZFilter.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.InitializeFlightTab();
+            this.InitializeSetupPages();
+            this.InitializeConfigPage();
         }
     }
 }

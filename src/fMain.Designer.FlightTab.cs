@@ -9,7 +9,7 @@ namespace FC6250HX_CPP
 		/// <summary>
 		/// Most gain fields take 0 to 255, RPM fields 0 to 65535.
 		/// </summary>
-		private void InitializeComponentPart2()
+		private void InitializeFlightTab()
 		{
 			this.nudGovI.Name = "nudGovI";
 			this.nudGovI.Size = new System.Drawing.Size(63, 20);

@@ -5,7 +5,7 @@ namespace FC6250HX_CPP
         /// <summary>
         /// Closes form setup; a flags word of -2147483648 makes each offset Minimum -25.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeConfigPage()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(fMain));
             this.nudZFilter.Location = new System.Drawing.Point(44, 153);
