@@ -28,16 +28,16 @@ namespace hh
         /// <summary>
         /// When the keep-alive last probed, in cCom.millis().
         /// </summary>
-        public static long ae;
+        public static long lastProbe;
 
         /// <summary>
         /// Clicks on the ellipsis label, counted up to the one that shows the code box.
         /// </summary>
-        public static byte w;
+        public static byte ellipsisClicks;
 
         /// <summary>
         /// The type of the connected controller.
         /// </summary>
-        public static tFCType x;
+        public static tFCType fcType;
     }
 }

@@ -176,7 +176,7 @@ namespace FC6250HX_CPP
 
         /// <summary>
         /// Keep-alive. After 999 ms without packets, getID probes are sent at most every 500 ms,
-        /// measured from Module1.ae. After 1999 ms of silence the link is marked disconnected, and
+        /// measured from Module1.lastProbe. After 1999 ms of silence the link is marked disconnected, and
         /// probing continues so the link can recover.
         /// </summary>
         private void tAck_Tick(object sender, EventArgs e)
@@ -184,22 +184,22 @@ namespace FC6250HX_CPP
             var portwrtr = com;
             if (portwrtr.packetsAvailable == 0 && portwrtr.millis() - lastPacketReceived >= 999L)
             {
-                // Module1.ae is seeded with the current time when it is zero, so the first 500 ms
+                // Module1.lastProbe is seeded with the current time when it is zero, so the first 500 ms
                 // spacing has a start point.
-                if (Module1.ae == 0L)
+                if (Module1.lastProbe == 0L)
                 {
-                    Module1.ae = com.millis();
+                    Module1.lastProbe = com.millis();
                 }
 
                 if (com.millis() - lastPacketReceived < 1999L)
                 {
-                    if (com.millis() - Module1.ae > 500L)
+                    if (com.millis() - Module1.lastProbe > 500L)
                     {
                         com.fsk.sendPacket(cFrSkyTXSPI.eCommand.getID);
-                        Module1.ae = com.millis();
+                        Module1.lastProbe = com.millis();
                     }
                 }
-                else if (com.millis() - Module1.ae > 500L)
+                else if (com.millis() - Module1.lastProbe > 500L)
                 {
                     // "Disconnected" is logged only on the transition, not on every later tick.
                     if (connected)
@@ -213,7 +213,7 @@ namespace FC6250HX_CPP
                     lConnected.Text = "Not Connected";
                     // Attempt to reconnect.
                     com.fsk.sendPacket(cFrSkyTXSPI.eCommand.getID);
-                    Module1.ae = com.millis();
+                    Module1.lastProbe = com.millis();
                 }
             }
         }
@@ -263,8 +263,8 @@ namespace FC6250HX_CPP
         {
             // The byte counter wraps at 256, so the box shows on exactly the 8th click, and again
             // after each further 256 clicks.
-            Module1.w = (byte)(Module1.w + (byte)1);
-            if (Module1.w == 8)
+            Module1.ellipsisClicks = (byte)(Module1.ellipsisClicks + (byte)1);
+            if (Module1.ellipsisClicks == 8)
             {
                 tbAdvanced.Visible = true;
             }
@@ -276,7 +276,7 @@ namespace FC6250HX_CPP
         /// </summary>
         public void updateControls()
         {
-            if (Module1.x == tFCType.mCPx)
+            if (Module1.fcType == tFCType.mCPx)
             {
                 cbServoARev.Visible = true;
                 cbServoBRev.Visible = true;
@@ -371,7 +371,7 @@ namespace FC6250HX_CPP
         {
             if (MessageBox.Show("Reset all Parameters to Factory Defaults?", "Factory Defaults", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                if (Module1.x != tFCType.mCPx)
+                if (Module1.fcType != tFCType.mCPx)
                 {
                     if (MessageBox.Show("When resetting to defaults on RTF/BNF models make sure you check and adjust the servo subtrims before operation. \n\nReset all parameters to factory defaults, Are you sure?", "BNF/RTF Factory Defaults", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                     {

@@ -696,7 +696,7 @@ namespace FC6250HX_CPP
 							connected = true;
 							lConnected.BackColor = Color.LimeGreen;
 							lConnected.Text = "Connected";
-							Module1.x = (tFCType)packet.payload[1];
+							Module1.fcType = (tFCType)packet.payload[1];
 							updateControls();
 							writeln("Connected");
 							bRetrieve_Click(sender, e);

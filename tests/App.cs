@@ -40,8 +40,8 @@ internal sealed class App : IDisposable
         ResetStandIn();
         Environment.SetEnvironmentVariable("FC6250HX_BATTERY", battery ? "1" : null);
         Module1.aa = false;
-        Module1.w = 0;
-        Module1.ae = 0;
+        Module1.ellipsisClicks = 0;
+        Module1.lastProbe = 0;
         Console.SetError(standIn);
         Form = new fMain();
         Form.Show();

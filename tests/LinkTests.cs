@@ -54,7 +54,7 @@ public class LinkTests
         using (var app = new App())
         {
             Assert.True(app.Connect());
-            Assert.Equal(tFCType.mCPx, Module1.x);
+            Assert.Equal(tFCType.mCPx, Module1.fcType);
             app.Wait(2500);
             Assert.Equal("Connected", app.Get<Label>("lConnected").Text);
             Assert.True(Regex.Matches(app.StandInLog, "getID").Count > 1);
