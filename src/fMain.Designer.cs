@@ -1,9 +1,7 @@
 using System;
 using System.Drawing;
-using System.IO.Ports;
 using System.Windows.Forms;
 using System.ComponentModel;
-using System.Threading;
 
 namespace FC6250HX_CPP {
     public partial class fMain : Form {

@@ -1,8 +1,5 @@
 using System;
 using System.Drawing;
-using System.Runtime.CompilerServices;
-using System.Runtime.ExceptionServices;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using hh;
 namespace FC6250HX_CPP
@@ -16,7 +13,7 @@ namespace FC6250HX_CPP
         public int payloadToInt32(cPacket packet, ushort index)
         {
             var payload = packet.payload;
-            return (((payload[(int)(index + 3)] << 8 | payload[(int)(index + 2)]) << 8 | payload[(int)(index + 1)]) << 8) | payload[index];
+            return (((payload[index + 3] << 8 | payload[index + 2]) << 8 | payload[index + 1]) << 8) | payload[index];
         }
 
         /// <summary>
@@ -26,7 +23,7 @@ namespace FC6250HX_CPP
         public uint payloadToUInt32(cPacket packet, ushort index)
         {
             var payload = packet.payload;
-            return ((((uint)payload[(int)(index + 3)] << 8 | payload[(int)(index + 2)]) << 8 | payload[(int)(index + 1)]) << 8) | payload[index];
+            return ((((uint)payload[index + 3] << 8 | payload[index + 2]) << 8 | payload[index + 1]) << 8) | payload[index];
         }
 
         /// <summary>
@@ -35,13 +32,13 @@ namespace FC6250HX_CPP
         public short payloadToInt16(cPacket packet, ushort index)
         {
             var payload = packet.payload;
-            return (short)((payload[(int)(index + 1)] << 8) | payload[(int)(index)]);
+            return (short)((payload[index + 1] << 8) | payload[index]);
         }
 
         public ushort payloadToUInt16(cPacket packet, ushort index)
         {
             var payload = packet.payload;
-            return (ushort)((payload[(int)(index + 1)] << 8) | payload[(int)(index)]);
+            return (ushort)((payload[index + 1] << 8) | payload[index]);
         }
 
         public void writeln(string s)
@@ -86,8 +83,7 @@ namespace FC6250HX_CPP
         {
             if (connected)
             {
-                var color = Color.Orange;
-                bUpdate.BackColor = color;
+                bUpdate.BackColor = Color.Orange;
                 tUpdate.Interval = 4000;
                 // Disabling and re-enabling restarts the interval from zero. Setting Enabled to
                 // true alone would leave a running timer where it was.
@@ -120,8 +116,7 @@ namespace FC6250HX_CPP
                 }
                 else
                 {
-                    var color = SystemColors.ButtonFace;
-                    bPower.BackColor = color;
+                    bPower.BackColor = SystemColors.ButtonFace;
                     com.powerEnabled = false;
                     connected = false;
                 }
@@ -132,8 +127,7 @@ namespace FC6250HX_CPP
             }
             else if (MessageBox.Show("To ensure our computer is not damaged, be sure there is no battery or other power source plugged into the FC6250HX when the computer cable is powered.\n\nTo avoid damaging your computer if the FC625HX is being powered by the USB cable do not connect the flight battery to the ESC or connect another power source to the FC6250HX!\n\nPower the USB Cable? ", "Unplug Battery or Other Power Source", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.Yes)
             {
-                var color = Color.Orange;
-                bPower.BackColor = color;
+                bPower.BackColor = Color.Orange;
                 com.powerEnabled = true;
             }
         }
@@ -143,20 +137,18 @@ namespace FC6250HX_CPP
         /// </summary>
         private void Exit()
         {
-            var portwrtr = com;
-            if (portwrtr.portOpen)
+            if (com.portOpen)
             {
-                portwrtr.ClosePort();
+                com.ClosePort();
             }
             Application.Exit();
         }
 
         private void cbPort_SelectedIndexChanged(object sender, EventArgs e)
         {
-            var portwrtr = com;
-            if (portwrtr.portOpen)
+            if (com.portOpen)
             {
-                portwrtr.ClosePort();
+                com.ClosePort();
             }
 
             // Entry 0 is the "no port" choice, so device indexes are shifted down by one.
@@ -166,8 +158,7 @@ namespace FC6250HX_CPP
                 com.powerEnabled = false;
                 if (com.powerEnabled)
                 {
-                    var color = Color.Orange;
-                    bPower.BackColor = color;
+                    bPower.BackColor = Color.Orange;
                 }
 
                 tAck.Enabled = true;
@@ -181,8 +172,7 @@ namespace FC6250HX_CPP
         /// </summary>
         private void tAck_Tick(object sender, EventArgs e)
         {
-            var portwrtr = com;
-            if (portwrtr.packetsAvailable == 0 && portwrtr.millis() - lastPacketReceived >= 999L)
+            if (com.packetsAvailable == 0 && com.millis() - lastPacketReceived >= 999L)
             {
                 // Module1.lastProbe is seeded with the current time when it is zero, so the first 500 ms
                 // spacing has a start point.
@@ -208,8 +198,7 @@ namespace FC6250HX_CPP
                     }
 
                     connected = false;
-                    var color = SystemColors.Control;
-                    lConnected.BackColor = color;
+                    lConnected.BackColor = SystemColors.Control;
                     lConnected.Text = "Not Connected";
                     // Attempt to reconnect.
                     com.fsk.sendPacket(cFrSkyTXSPI.eCommand.getID);
@@ -263,7 +252,7 @@ namespace FC6250HX_CPP
         {
             // The byte counter wraps at 256, so the box shows on exactly the 8th click, and again
             // after each further 256 clicks.
-            Module1.ellipsisClicks = (byte)(Module1.ellipsisClicks + (byte)1);
+            Module1.ellipsisClicks++;
             if (Module1.ellipsisClicks == 8)
             {
                 tbAdvanced.Visible = true;
@@ -311,24 +300,22 @@ namespace FC6250HX_CPP
         private unsafe void subtrimToNumericUpDownAndCheckBox(STR_FP_SURFACE* surface, NumericUpDown nud, CheckBox cb)
         {
             var bytes = (byte*)surface;
-            short num1 = (short)(bytes[4] << 8 & 1792 | bytes[5]);
-            short num2;
+            short raw = (short)(bytes[4] << 8 & 1792 | bytes[5]);
+            short subtrim;
             // Bit 10 is the sign. OR-ing 63488 sign-extends to 16 bits, so raw 0x7FF reads as -1.
-            if ((short)(num1 & 1024) != 0)
+            if ((raw & 1024) != 0)
             {
-                num2 = (short)(num1 | 63488);
+                subtrim = (short)(raw | 63488);
             }
             else
             {
-                num2 = num1;
+                subtrim = raw;
             }
 
             // Clamped to ±83, so a stored value beyond that range cannot throw when assigned to
             // the NumericUpDown.
-            short num3 = num2 < -83 ? (short)-83 : (num2 > 83 ? (short)83 : num2);
-            nud.Value = num3;
-            var num4 = (byte)(bytes[4] >> 7);
-            cb.Checked = num4 > (byte)0;
+            nud.Value = subtrim < -83 ? -83 : (subtrim > 83 ? 83 : subtrim);
+            cb.Checked = bytes[4] >> 7 > 0;
         }
 
         /// <summary>
@@ -339,12 +326,12 @@ namespace FC6250HX_CPP
         private unsafe void setSubtrim(STR_FP_SURFACE* surface, ushort value, bool reverse)
         {
             var bytes = (byte*)surface;
-            var num = (byte)((value >> 8) & 127);
-            bytes[4] = num;
+            var high = (byte)((value >> 8) & 127);
+            bytes[4] = high;
             bytes[5] = unchecked((byte)value);
             if (reverse)
             {
-                bytes[4] = (byte)(num | 128);
+                bytes[4] = (byte)(high | 128);
             }
         }
 
@@ -483,8 +470,7 @@ namespace FC6250HX_CPP
         /// DisposeComponents runs first. The nested finally blocks make sure progress is disposed even if
         /// base.Dispose throws.
         /// </summary>
-        [HandleProcessCorruptedStateExceptions]
-        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        protected override void Dispose(bool disposing)
         {
             if (disposing)
             {

@@ -5,8 +5,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Runtime.InteropServices;
-using System.Threading;
-using System.Windows;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using hh;
@@ -65,9 +63,8 @@ namespace FC6250HX_CPP
 		private Button bLoad;
 
 		/// <summary>
-		/// The type is fully qualified because System.Threading is also imported and has its own
-		/// Timer. A bare Timer would be ambiguous and would not compile. A Windows Forms timer
-		/// raises Tick on the UI thread, so its handler can touch controls directly.
+		/// A Windows Forms timer raises Tick on the UI thread, so its handler can touch controls
+		/// directly.
 		/// </summary>
 		private System.Windows.Forms.Timer tTimer;
 
@@ -632,14 +629,11 @@ namespace FC6250HX_CPP
 		/// </summary>
 		private void DisposeComponents()
 		{
-			// The field is copied to a local so that the null check and the Dispose call act on
-			// the same reference.
-			IContainer container = components;
-			if (container != null)
+			if (components != null)
 			{
 				// Disposing the container disposes every component added to it. Controls are
 				// released through the form's own control tree instead.
-				container.Dispose();
+				components.Dispose();
 			}
 		}
 
