@@ -167,15 +167,15 @@ namespace FC6250HX_CPP
 
         /// <summary>
         /// Keep-alive. After 999 ms without packets, getID probes are sent at most every 500 ms,
-        /// measured from Module1.lastProbe. After 1999 ms of silence the link is marked disconnected, and
-        /// probing continues so the link can recover.
+        /// measured from Module1.lastProbe. After 1999 ms of silence the link is marked disconnected,
+        /// and probing continues so the link can recover.
         /// </summary>
         private void tAck_Tick(object sender, EventArgs e)
         {
             if (com.packetsAvailable == 0 && com.millis() - lastPacketReceived >= 999L)
             {
-                // Module1.lastProbe is seeded with the current time when it is zero, so the first 500 ms
-                // spacing has a start point.
+                // Module1.lastProbe is seeded with the current time when it is zero, so the first
+                // 500 ms spacing has a start point.
                 if (Module1.lastProbe == 0L)
                 {
                     Module1.lastProbe = com.millis();
@@ -467,8 +467,8 @@ namespace FC6250HX_CPP
         }
 
         /// <summary>
-        /// DisposeComponents runs first. The nested finally blocks make sure progress is disposed even if
-        /// base.Dispose throws.
+        /// DisposeComponents runs first. The nested finally blocks make sure progress is disposed
+        /// even if base.Dispose throws.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
